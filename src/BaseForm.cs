@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+
+public class BaseForm : Form
+{
+    public BaseForm()
+    {
+        Application.DoEvents();
+    }
+
+    protected override void OnLoad(EventArgs e)
+    {
+        base.OnLoad(e);
+
+        if ((Owner != null) && (!new System.Collections.ArrayList(Owner.OwnedForms).Contains(this)))
+            Owner.AddOwnedForm(this);
+        CommonDialogs.ApplyFlatStyle(this, FlatStyle.System);
+
+        Apply(this, Multilanguage.Manager.CurrentLanguage);
+        Multilanguage.Manager.AddHandler(new ChangedHandler(Apply));
+    }
+
+    protected override void OnClosed(EventArgs e)
+    {
+        base.OnClosed(e);
+        Multilanguage.Manager.RemoveHandler(new ChangedHandler(Apply));
+
+        if ((Owner != null) && (new System.Collections.ArrayList(Owner.OwnedForms).Contains(this)))
+            Owner.RemoveOwnedForm(this);
+    }
+
+    public virtual void Apply(object sender, object _Args)
+    {
+        FormHelper.Apply(this);
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// A time view that can be shown and hidden.
+/// </summary>
+public interface ITimeDisplay
+{
+    void Show();
+
+    void Hide();
+}
