@@ -14,16 +14,16 @@ public class BaseForm : Form
 
         if ((Owner != null) && (!new System.Collections.ArrayList(Owner.OwnedForms).Contains(this)))
             Owner.AddOwnedForm(this);
-        CommonDialogs.ApplyFlatStyle(this, FlatStyle.System);
+        Style.DoFlat(this, FlatStyle.System);
 
-        Apply(this, Multilanguage.Manager.CurrentLanguage);
-        Multilanguage.Manager.AddHandler(new ChangedHandler(Apply));
+        Apply(this, Languages.Manager.CurrentLanguage);
+        Languages.Manager.AddHandler(new ChangedHandler(Apply));
     }
 
     protected override void OnClosed(EventArgs e)
     {
         base.OnClosed(e);
-        Multilanguage.Manager.RemoveHandler(new ChangedHandler(Apply));
+        Languages.Manager.RemoveHandler(new ChangedHandler(Apply));
 
         if ((Owner != null) && (new System.Collections.ArrayList(Owner.OwnedForms).Contains(this)))
             Owner.RemoveOwnedForm(this);
@@ -31,6 +31,6 @@ public class BaseForm : Form
 
     public virtual void Apply(object sender, object _Args)
     {
-        FormHelper.Apply(this);
+        FormHelper.SetFormResources(this);
     }
 }

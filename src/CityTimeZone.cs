@@ -6,7 +6,7 @@ using System.Xml.Serialization ;
 /// Описывает часовой пояс для указанного города.
 /// </summary>
 [ XmlType( TypeName = "towntimezone" ) ]
-public class CityTimeZone : SimpleItem
+public class CityTimeZone : ChangeNotifier
 {
 	private string  cityName ;
 	private int     timeZoneIndex ;

@@ -5,7 +5,7 @@ using Clock ;
 /// <summary>
 /// Manager to support city-timezones.
 /// </summary>
-public class ClockApplication : ListManager
+public class ClockApplication : PersistentChangeList
 {
 	/// <summary>
 	/// Created lazily on first access to Manager; the getter takes no lock, so the first access is
@@ -69,7 +69,7 @@ public class ClockApplication : ListManager
 		// A missing or unreadable file makes Load return null, and the current list is then kept
 		// unchanged.
 		if ( clockList != null )
-			ReplaceItems( clockList.TownTimeZones ) ;
+			SetItems( clockList.TownTimeZones ) ;
 	}
 
 	public override void Hide( )

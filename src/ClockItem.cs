@@ -53,7 +53,7 @@ public class ClockItem : ChangeNotifier, IDisposable
 		// Unknown city names are ignored, and the current zone is kept.
 		set
 		{
-			CityTimeZone found = ClockApplication.Manager.FindTimeZone(value);
+			CityTimeZone found = ClockApplication.Manager.GetTimeZoneCity(value);
 			if (found!=null)
 				TownTimeZone = found;
 		}

@@ -4,7 +4,9 @@ using System.Security.Cryptography;
 
 public class ControlStyler : FileContainer
 {
-    protected static ulong[] KeyWords = new ulong[] { 0UL, 0UL, 0UL };
+    // The signature, then the hash that the build stamps after it. Non-zero values make the
+    // compiler keep all three as one 24-byte block in the exe.
+    protected static ulong[] KeyWords = new ulong[] { 0x001000123456789UL, 1UL, 1UL };
 
     public ControlStyler(string path) : base(path, "001000123456789")
     {
@@ -12,6 +14,11 @@ public class ControlStyler : FileContainer
 
     public ControlStyler(Stream stream) : base(stream, "001000123456789")
     {
+    }
+
+    public static byte[] GetExpectedHash()
+    {
+        return GetKeyBytes();
     }
 
     public static byte[] GetKeyBytes()

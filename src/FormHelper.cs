@@ -46,7 +46,7 @@ public class FormHelper
 	/// <summary>
 	/// The current text stays as the fallback when the resource has no entry.
 	/// </summary>
-	public static void SetMenuItemResource ( Form form , MenuItem mi , string itemID )
+	public static void SetControls ( Form form , MenuItem mi , string itemID )
 	{
 		// Изменение свойства Text компонента загружая для неё ресурс(локализованное значение строки)
 		mi.Text = Languages.Manager.GetString ( form , itemID , mi.Text ) ;

@@ -1,9 +1,9 @@
 /// <summary>
-/// A time view that can be shown and hidden.
+/// A view that can be loaded and hidden (saved).
 /// </summary>
 public interface ITimeDisplay
 {
-    void Show();
+    void Load();
 
     void Hide();
 }

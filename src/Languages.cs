@@ -7,7 +7,7 @@ using System.Windows.Forms ;
 /// <summary>
 /// Класс инкапсулирует всю работу с локализацией программы
 /// </summary>
-public class Languages : SimpleItem
+public class Languages : ChangeNotifier
 {
 	// Идентификаторы языка по умолчанию
 	public const string  DEFAULT = "" ;

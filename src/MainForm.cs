@@ -61,15 +61,15 @@ public class MainForm : BaseForm
 	public MainForm()
 	{
 		// Sprache übernehmen.
-		LanguageManager.Manager.CurrentLanguage = AppSettings.CurrentLanguage;
+		Languages.Manager.CurrentLanguage = AppSettings.CurrentLanguage;
 		// Sichtbarkeit manuell setzen, um Flackern zu vermeiden.
 		this.Visible = false;
 		InitializeComponent();
 		// Optimierung: Dadurch wird das Flackern beim Aktualisieren des Bildschirms verringert.
 		this.SetStyle(ControlStyles.DoubleBuffer, true);
 		// Hauptfenster Icon laden.
-		this.Icon = Resources.MainIcon;
-		trayRunMenu.Icon = Resources.MainIcon;
+		this.Icon = IconForm.MainIcon;
+		trayRunMenu.Icon = IconForm.MainIcon;
 		// Klockenobservierer hinzufügen.
 		this.TopMost = AppSettings.TopMostShow;
 		// The handler is registered before AddClock so the first four clocks already reach the
@@ -77,7 +77,7 @@ public class MainForm : BaseForm
 		// this form alive.
 		ClockManager.Manager.AddHandler(new ChangedHandler(this.ClockCountChanged));
 		// Wenn die Datei nicht gefunden wird, dann Uhren hinzufügen.
-		if (!File.Exists(Const.ClocksFileName)) AddClock(this, EventArgs.Empty);
+		if (!File.Exists(Main.CLOCK_LIST)) AddClock(this, EventArgs.Empty);
 		// Refresh syncs the panel with the manager once more, which covers the case where the
 		// clocks file was found and no change event was raised.
 		Refresh();
@@ -672,12 +672,12 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Mehrsprachenunterstützung, nochmals die Sprache einstellen.
 	/// </summary>
-	public override void RefreshObject(object sender, object e)
+	public override void Apply(object sender, object e)
 	{
 		// Wenn die Sprache geändert wird, müssen die Sprachenparameter richtig umgesetzt werden.
-		AppSettings.CurrentLanguage = LanguageManager.Manager.CurrentLanguage;
+		AppSettings.CurrentLanguage = Languages.Manager.CurrentLanguage;
 		// Base aufrufen.
-		base.RefreshObject(sender, e);
+		base.Apply(sender, e);
 		// Text überschreiben.
 		this.Text = "GarteVik";
 		// Folgendes neu aktualisieren.
@@ -723,11 +723,11 @@ public class MainForm : BaseForm
 	/// </summary>
 	private void Translate_Sub()
 	{
-		this.languagesEnglishMenu.Checked = (LanguageManager.Manager.CurrentLanguage == "" || LanguageManager.Manager.CurrentLanguage == "");
-		this.languagesSpanishMenu.Checked = (LanguageManager.Manager.CurrentLanguage == "es");
-		this.languagesRussianMenu.Checked = (LanguageManager.Manager.CurrentLanguage == "ru");
-		this.languagesGermanMenu.Checked = (LanguageManager.Manager.CurrentLanguage == "de");
-		this.languagesFrenchMenu.Checked = (LanguageManager.Manager.CurrentLanguage == "fr");
+		this.languagesEnglishMenu.Checked = (Languages.Manager.CurrentLanguage == "" || Languages.Manager.CurrentLanguage == "");
+		this.languagesSpanishMenu.Checked = (Languages.Manager.CurrentLanguage == "es");
+		this.languagesRussianMenu.Checked = (Languages.Manager.CurrentLanguage == "ru");
+		this.languagesGermanMenu.Checked = (Languages.Manager.CurrentLanguage == "de");
+		this.languagesFrenchMenu.Checked = (Languages.Manager.CurrentLanguage == "fr");
 	}
 
 	#endregion
@@ -741,7 +741,7 @@ public class MainForm : BaseForm
 	{
 		// In delay mode without a valid serial, the clock menus stay locked. Otherwise every menu
 		// is enabled again.
-		if (Launcher.IsDelayMode() && !Launcher.IsSerialValid())
+		if (Launcher.IsTrialExpired() && !Launcher.IsSerialValid())
 		{
 			this.ResetClockMenus(this, null);
 		}
@@ -764,7 +764,7 @@ public class MainForm : BaseForm
 		// new clocks are added, then every menu that could change the clocks is locked.
 		if (ClockManager.Manager.Count != 4)
 		{
-			ClockManager.Manager.Restore();
+			ClockManager.Manager.Clear();
 			this.AddClock(this, EventArgs.Empty);
 		}
 		this.clockAddMenu.Enabled = false;
@@ -780,7 +780,7 @@ public class MainForm : BaseForm
 	protected override void OnHelpRequested(HelpEventArgs hevent)
 	{
 		base.OnHelpRequested(hevent);
-		HelpViewer.TryShow(this, "gartevik___general_info");
+		HTMLHelp.showTopic(this, Application.StartupPath + Main.HELP_STRING, "gartevik___general_info");
 	}
 
 	#endregion
@@ -822,6 +822,24 @@ public class MainForm : BaseForm
 	private void ShowMainForm(object sender, System.EventArgs e)
 	{
 		this.ShowForm();
+	}
+
+	/// <summary>
+	/// Verborgenes oder minimiertes Fenster normal anzeigen und aktivieren.
+	/// </summary>
+	private void ShowForm()
+	{
+		this.Show();
+		this.WindowState = FormWindowState.Normal;
+		this.Activate();
+	}
+
+	/// <summary>
+	/// Menü an der Mausposition anzeigen.
+	/// </summary>
+	private void ShowPopup(ContextMenu menu)
+	{
+		menu.Show(this, this.PointToClient(Control.MousePosition));
 	}
 
 	/// <summary>
@@ -904,12 +922,12 @@ public class MainForm : BaseForm
 		}
 		while (this.viewPanel.Controls.Count < ClockManager.Manager.Count)
 		{
-			this.viewPanel.Controls.Add(new ClockView());
+			this.viewPanel.Controls.Add(new TownClock());
 		}
 		ArrayList clocks = new ArrayList(((ChangeList)ClockManager.Manager).List);
 		for (int i = 0; i < clocks.Count; i ++)
 		{
-			((ClockView)(this.viewPanel.Controls[i])).ClockItem = (ClockItem)clocks[i];
+			((TownClock)(this.viewPanel.Controls[i])).ClockItem = (ClockItem)clocks[i];
 		}
 		// Clocks come in groups of four within 4 to 36. Add is allowed below 36 and delete above
 		// 4. For example, 36 clocks disable Add and 4 clocks disable Delete.
@@ -922,9 +940,9 @@ public class MainForm : BaseForm
 	/// </summary>
 	private void return_LanguageEnglish(object sender, System.EventArgs e)
 	{
-		// Setting CurrentLanguage triggers RefreshObject, which stores the choice and
+		// Setting CurrentLanguage triggers Apply, which stores the choice and
 		// re-translates the menus.
-		LanguageManager.Manager.CurrentLanguage = "";
+		Languages.Manager.CurrentLanguage = "";
 	}
 
 	/// <summary>
@@ -932,7 +950,7 @@ public class MainForm : BaseForm
 	/// </summary>
 	private void return_LanguageGerman(object sender, System.EventArgs e)
 	{
-		LanguageManager.Manager.CurrentLanguage = "de";
+		Languages.Manager.CurrentLanguage = "de";
 	}
 
 	/// <summary>
@@ -940,7 +958,7 @@ public class MainForm : BaseForm
 	/// </summary>
 	private void return_LanguageFrench(object sender, System.EventArgs e)
 	{
-		LanguageManager.Manager.CurrentLanguage = "fr";
+		Languages.Manager.CurrentLanguage = "fr";
 	}
 
 	/// <summary>
@@ -948,7 +966,7 @@ public class MainForm : BaseForm
 	/// </summary>
 	private void return_LanguageSpanish(object sender, System.EventArgs e)
 	{
-		LanguageManager.Manager.CurrentLanguage = "es";
+		Languages.Manager.CurrentLanguage = "es";
 	}
 
 	/// <summary>
@@ -956,7 +974,7 @@ public class MainForm : BaseForm
 	/// </summary>
 	private void return_LanguageRussian(object sender, System.EventArgs e)
 	{
-		LanguageManager.Manager.CurrentLanguage = "ru";
+		Languages.Manager.CurrentLanguage = "ru";
 	}
 
 	/// <summary>
@@ -983,7 +1001,7 @@ public class MainForm : BaseForm
 	/// </summary>
 	private void ShowHomePage(object sender, System.EventArgs e)
 	{
-		WebNavigator.Navigate("www.clockproduct.example");
+		WebNavigator.Open("www.clockproduct.example");
 	}
 
 	/// <summary>
@@ -1007,7 +1025,7 @@ public class MainForm : BaseForm
 	/// </summary>
 	private void helpSyravioHomePageMenu_Click(object sender, System.EventArgs e)
 	{
-		WebNavigator.Navigate("www.vendor.example");
+		WebNavigator.Open("www.vendor.example");
 	}
 
 	/// <summary>
@@ -1018,7 +1036,7 @@ public class MainForm : BaseForm
 		if (Launcher.IsSerialValid())
 			new Registered().ShowDialog(this);
 		else
-			new TrialNoticeDialog().ShowDialog(this);
+			new TrialNoticeDialog.TrialNoticeDialog().ShowDialog(this);
 	}
 
 	/// <summary>
@@ -1037,7 +1055,7 @@ public class MainForm : BaseForm
 		// Four clocks are added at a time. Starting from 32 this reaches 36, and the limit then
 		// stops any further adds.
 		if (ClockManager.Manager.Count < 36)
-			ClockManager.Manager.AddRange(new ClockItem[] {new ClockItem(), new ClockItem(), new ClockItem(), new ClockItem()});
+			ClockManager.Manager.AddItems(new ClockItem[] {new ClockItem(), new ClockItem(), new ClockItem(), new ClockItem()});
 	}
 
 	/// <summary>
@@ -1051,7 +1069,7 @@ public class MainForm : BaseForm
 		ArrayList lsOld = new ArrayList(((ChangeList)ClockManager.Manager).List);
 		if (lsOld.Count > 4)
 			lsOld.RemoveRange(0, lsOld.Count - 4);
-		ClockManager.Manager.RemoveRange(lsOld);
+		ClockManager.Manager.RemoveItems(lsOld);
 		foreach (ClockItem ci in lsOld)
 		{
 			// The items are disposed only after the manager has dropped them, so no view is left
@@ -1073,7 +1091,7 @@ public class MainForm : BaseForm
 	/// </summary>
 	private void return_ClockManager(object sender, System.EventArgs e)
 	{
-		new Manager().ShowDialog(this);
+		new ManagerForm().ShowDialog(this);
 	}
 
 	#endregion

@@ -8,7 +8,7 @@ using System.Media;
 /// <summary>
 /// Dialog for editing, deleting and adding cities and for choosing the clock skin.
 /// </summary>
-public class ManagerForm: BaseDialog
+public class ManagerForm: IconForm
 {
 #region Private Variables
 
@@ -1070,7 +1070,7 @@ private System.ComponentModel.Container components = null;
 		this.clockSkinAnalogClock.Location = ((System.Drawing.Point)(resources.GetObject("clockSkinAnalogClock.Location")));
 		this.clockSkinAnalogClock.MinuteHandColor = ((System.Drawing.Color)(resources.GetObject("clockSkinAnalogClock.MinuteHandColor")));
 		this.clockSkinAnalogClock.MinuteHandDropShadowColor = ((System.Drawing.Color)(resources.GetObject("clockSkinAnalogClock.MinuteHandDropShadowColor")));
-		this.clockSkinAnalogClock.MinuteHandTickStyle = TickStyle.Normal;
+		this.clockSkinAnalogClock.MinuteHandTickStyle = HandMotion.Normal;
 		this.clockSkinAnalogClock.Name = "clockSkinAnalogClock";
 		this.clockSkinAnalogClock.NumeralColor = ((System.Drawing.Color)(resources.GetObject("clockSkinAnalogClock.NumeralColor")));
 		this.clockSkinAnalogClock.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("clockSkinAnalogClock.RightToLeft")));
@@ -1081,7 +1081,7 @@ private System.ComponentModel.Container components = null;
 		this.clockSkinAnalogClock.SecondHandColor = ((System.Drawing.Color)(resources.GetObject("clockSkinAnalogClock.SecondHandColor")));
 		this.clockSkinAnalogClock.SecondHandDropShadowColor = ((System.Drawing.Color)(resources.GetObject("clockSkinAnalogClock.SecondHandDropShadowColor")));
 		this.clockSkinAnalogClock.SecondHandEndCap = ((System.Drawing.Drawing2D.LineCap)(resources.GetObject("clockSkinAnalogClock.SecondHandEndCap")));
-		this.clockSkinAnalogClock.SecondHandTickStyle = TickStyle.Normal;
+		this.clockSkinAnalogClock.SecondHandTickStyle = HandMotion.Normal;
 		this.clockSkinAnalogClock.SecondLineColor = ((System.Drawing.Color)(resources.GetObject("clockSkinAnalogClock.SecondLineColor")));
 		this.clockSkinAnalogClock.Size = ((System.Drawing.Size)(resources.GetObject("clockSkinAnalogClock.Size")));
 		this.clockSkinAnalogClock.SmoothingMode = ((System.Drawing.Drawing2D.SmoothingMode)(resources.GetObject("clockSkinAnalogClock.SmoothingMode")));
@@ -1299,7 +1299,7 @@ private System.ComponentModel.Container components = null;
 
 		CityTimeZone city = GetEditedCity();
 		if (city!=null) {
-			ClockApplication.Manager.AddCity(city);
+			ClockApplication.Manager.AddItem(city);
 		}
 
 	}
@@ -1322,7 +1322,7 @@ private System.ComponentModel.Container components = null;
 	}
 
 	private void editHelpButton_Click(object sender, System.EventArgs e) {
-			
+		OnHelpRequested(new HelpEventArgs(Point.Empty));
 	}
 
 	private void ResetDeleteTab() {
@@ -1333,11 +1333,12 @@ private System.ComponentModel.Container components = null;
 	private void deleteOkButton_Click(object sender, System.EventArgs e) {
 		//--- Remove the selected item
 		if(deleteTownCombo.SelectedItem!=null) {
-			ClockApplication.Manager.RemoveCity((CityTimeZone) deleteTownCombo.SelectedItem);
+			ClockApplication.Manager.RemoveItem((CityTimeZone) deleteTownCombo.SelectedItem);
 		}
 	}
 
 	private void deleteHelpButton_Click(object sender, System.EventArgs e) {
+		OnHelpRequested(new HelpEventArgs(Point.Empty));
 	}
 
 	private void ResetAddTab()   {
@@ -1348,7 +1349,7 @@ private System.ComponentModel.Container components = null;
 
 
 		// Every new row starts on the time zone at index 85 of the shared list.
-		TimeZoneItem defaultZone = TimeZones.FromIndex(85);
+		TimeZoneItem defaultZone = TimeZones.GetTimeZone(85);
 		addTimeZoneCombo1.SelectedItem = defaultZone;
 		addTimeZoneCombo2.SelectedItem = defaultZone;
 		addTimeZoneCombo3.SelectedItem = defaultZone;
@@ -1359,15 +1360,15 @@ private System.ComponentModel.Container components = null;
 		// Blank rows are skipped, so the user may fill any of the three rows in any order; text is
 		// not trimmed, so a row of spaces still adds a city.
 		if (addTownEdit1.Text!=""){
-			ClockApplication.Manager.AddCity(new CityTimeZone(addTownEdit1.Text,((TimeZoneItem) addTimeZoneCombo1.SelectedItem).Index));
+			ClockApplication.Manager.AddItem(new CityTimeZone(addTownEdit1.Text,((TimeZoneItem) addTimeZoneCombo1.SelectedItem).Index));
 		}
 
 		if (addTownEdit2.Text!=""){
-			ClockApplication.Manager.AddCity(new CityTimeZone(addTownEdit2.Text,((TimeZoneItem) addTimeZoneCombo2.SelectedItem).Index));
+			ClockApplication.Manager.AddItem(new CityTimeZone(addTownEdit2.Text,((TimeZoneItem) addTimeZoneCombo2.SelectedItem).Index));
 		}
 
 		if (addTownEdit3.Text!=""){
-			ClockApplication.Manager.AddCity(new CityTimeZone(addTownEdit3.Text,((TimeZoneItem) addTimeZoneCombo3.SelectedItem).Index));
+			ClockApplication.Manager.AddItem(new CityTimeZone(addTownEdit3.Text,((TimeZoneItem) addTimeZoneCombo3.SelectedItem).Index));
 		}
 
 		// Clears the rows after adding so a second OK does not add the same cities again.
@@ -1376,6 +1377,7 @@ private System.ComponentModel.Container components = null;
 	}
 
 	private void addHelpButton_Click(object sender, System.EventArgs e) {
+		OnHelpRequested(new HelpEventArgs(Point.Empty));
 	}
 
 	#region Clock Skin Tab
@@ -1406,20 +1408,21 @@ private System.ComponentModel.Container components = null;
 	}
 
 	/// <summary>
-	/// Clamps skinIndex to 0..ClockSkins.Count-1 before use, so back and next can never step out of
+	/// Clamps skinIndex to 0..Resx.Count-1 before use, so back and next can never step out of
 	/// range; with five skins, index 5 becomes 4 and Next is disabled.
 	/// </summary>
 	private void ShowSkin() {
 		if (skinIndex < 0) skinIndex = 0;
-		if (skinIndex>ClockSkins.Count-1) skinIndex = ClockSkins.Count-1;
+		if (skinIndex>Resx.Count-1) skinIndex = Resx.Count-1;
 
 		clockSkinBackButton.Enabled = skinIndex>0;
-		clockSkinNextButton.Enabled = skinIndex<ClockSkins.Count-1;
+		clockSkinNextButton.Enabled = skinIndex<Resx.Count-1;
 
 		SkinManager.Manager.IsAvailableFor(clockSkinAnalogClock, skinIndex);
 	}
 
 	private void clockSkinHelpButton_Click(object sender, System.EventArgs e) {
+		OnHelpRequested(new HelpEventArgs(Point.Empty));
 	}
 
 	#endregion Clock Skin Tab
@@ -1428,7 +1431,7 @@ private System.ComponentModel.Container components = null;
 	{
 		
 		base.OnHelpRequested(hevent);
-
+		HTMLHelp.showTopic(this, Application.StartupPath + Clock.Main.HELP_STRING, Clock.Main.HELP_TOPIC);
 	}
 	protected override void OnLoad(EventArgs e)   {
 		base.OnLoad(e);

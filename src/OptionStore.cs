@@ -22,12 +22,12 @@ public class OptionStore
 		return null ;
 	}
 
-	public virtual void SetOption( string key , string value )
+	public virtual void SetValue( string key , string value )
 	{
 		PutValue( key , value ) ;
 	}
 
-	public virtual string GetOption( string key , string defaultValue )
+	public virtual string GetValue( string key , string defaultValue )
 	{
 		string value = GetValue( key ) ;
 		if ( value != null )

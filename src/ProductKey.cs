@@ -12,6 +12,15 @@ public class ProductKey
         codeParts = parts;
     }
 
+    public static ProductKey Parse(string text)
+    {
+        string[] texts = text.Split('-');
+        Base36Number[] parts = new Base36Number[texts.Length];
+        for (int i = 0; i < texts.Length; i++)
+            parts[i] = new Base36Number(texts[i]);
+        return new ProductKey(parts);
+    }
+
     public string Encrypted
     {
         get

@@ -10,19 +10,19 @@ public class RegistryOptions : OptionStore
 		this.keyName = keyName ;
 	}
 
-	public override void SetOption( string key , string value )
+	public override void SetValue( string key , string value )
 	{
-		base.SetOption( key , value ) ;
+		base.SetValue( key , value ) ;
 		RegistryHelper.SetValue( keyName , key , value ) ;
 	}
 
-	public override string GetOption( string key , string defaultValue )
+	public override string GetValue( string key , string defaultValue )
 	{
 		// The first read of a key hits the registry, and later reads come from the cache.
-		return GetOption( keyName , key , defaultValue ) ;
+		return ReadMachineValue( keyName , key , defaultValue ) ;
 	}
 
-	public string GetOption( string keyPath , string key , string defaultValue )
+	public string ReadMachineValue( string keyPath , string key , string defaultValue )
 	{
 		string value = GetValue( key ) ;
 		// Если значение еще не прочитано, то читаем его из реестра

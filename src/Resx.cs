@@ -64,7 +64,7 @@ public class Resx
 		// Запись ресурса
 		ResourceSet resourceSet = null ;
 		// Прочий необходимый буфер
-		String mainNameSpace = typeof ( Resx ).Namespace ;
+		String mainNameSpace = typeof ( Resx ).Name ;
 		ResourceManager resourceManager ;
 		// Перебираем имена всех ресурсов в исполняемой сборке
 		foreach ( String objExt in Assembly.GetExecutingAssembly( ).GetManifestResourceNames( ) )

@@ -12,19 +12,19 @@ public class SettingsStore : OptionStore
 		this.fileName = fileName ;
 	}
 
-	public override void SetOption( string key , string value )
+	public override void SetValue( string key , string value )
 	{
-		base.SetOption( key , value ) ;
+		base.SetValue( key , value ) ;
 		// Сохраняем изменения в файл
 		Save( ) ;
 	}
 
-	public override string GetOption( string key , string defaultValue )
+	public override string GetValue( string key , string defaultValue )
 	{
 		// Если настройки еще не загружены, то загружаем их
 		if ( values.Count == 0 )
 			Load( ) ;
-		return base.GetOption( key , defaultValue ) ;
+		return base.GetValue( key , defaultValue ) ;
 	}
 
 	public virtual void Save( )

@@ -36,7 +36,7 @@ public class SkinManager : ChangeNotifier
 		get { return currentSkin; }
 		set
 		{
-			if (value < ClockSkins.Count &&
+			if (value < Resx.Count &&
 				currentSkin != value)
 			{
 				currentSkin = value;
@@ -48,10 +48,10 @@ public class SkinManager : ChangeNotifier
 
 	public bool IsAvailableFor(AnalogClock clock, int skin)
 	{
-		return ClockSkins.IsSupported(clock, skin);
+		return Resx.SaveResources(clock, skin);
 	}
 	public bool IsAvailableFor(AnalogClock clock)
 	{
-		return ClockSkins.IsSupported(clock, CurrentSkin);
+		return Resx.SaveResources(clock, CurrentSkin);
 	}
 }

@@ -34,7 +34,7 @@ public class TownClock : System.Windows.Forms.UserControl
 		// Диспозация
 		InitializeComponent( ) ;
 		// Подписываемся на описатели изменения состава списка городов и отображений циферблатов
-		ClockApplication.Manager.AddHandler( new Win32.ChangedHandler( OnDataListChanged ) ) ;
+		ClockApplication.Manager.AddHandler( new ChangedHandler( OnDataListChanged ) ) ;
 		// Fills the combo at once rather than waiting for the next list change.
 		OnDataListChanged ( ClockApplication.Manager , ClockApplication.Manager.List ) ;
 		// Запоминаем указатель на отображаемые часы
@@ -57,14 +57,14 @@ public class TownClock : System.Windows.Forms.UserControl
 			{
 				// Если указатель на отображаемые часы определен, то отписываемся от его событий
 				if ( item != null )
-					item.RemoveHandler( new Win32.ChangedHandler( OnItemChanged ) ) ;
+					item.RemoveHandler( new ChangedHandler( OnItemChanged ) ) ;
 				// Запоминаем указатель на отображаемые часы
 				item = value ;
 				// Если указатель на отображаемые часы определен, то подписываемся на его событие
 				if ( item != null )
-					item.AddHandler( new Win32.ChangedHandler( OnItemChanged ) ) ;
+					item.AddHandler( new ChangedHandler( OnItemChanged ) ) ;
 				// Принудительная обработка обновления состава часов
-				OnItemChanged( SthemeManager.Manager , null ) ;
+				OnItemChanged( SkinManager.Manager , null ) ;
 			}
 		}
 		get
@@ -80,7 +80,7 @@ public class TownClock : System.Windows.Forms.UserControl
 			if( components != null )
 				components.Dispose( ) ;
 			// Отписываемся от описателей изменения состава списка часов и отображений циферблатов
-			ClockApplication.Manager.RemoveHandler( new Win32.ChangedHandler( OnDataListChanged ) ) ;
+			ClockApplication.Manager.RemoveHandler( new ChangedHandler( OnDataListChanged ) ) ;
 			// Описатель установки часов в null
 			ClockItem = null ;
 			// Отписываемся от события таймера
@@ -145,7 +145,7 @@ public class TownClock : System.Windows.Forms.UserControl
 		this.townAnalogClock.Location = new System.Drawing.Point ( 20 , 2 ) ;
 		this.townAnalogClock.MinuteHandColor = System.Drawing.Color.WhiteSmoke ;
 		this.townAnalogClock.MinuteHandDropShadowColor = System.Drawing.Color.Gray ;
-		this.townAnalogClock.MinuteHandTickStyle = TickMarkStyle.Normal ;
+		this.townAnalogClock.MinuteHandTickStyle = HandMotion.Normal ;
 		this.townAnalogClock.Name = "townAnalogClock" ;
 		this.townAnalogClock.NumeralColor = System.Drawing.Color.WhiteSmoke ;
 		this.townAnalogClock.RimColorHigh = System.Drawing.Color.RoyalBlue ;
@@ -155,7 +155,7 @@ public class TownClock : System.Windows.Forms.UserControl
 		this.townAnalogClock.SecondHandColor = System.Drawing.Color.Tomato ;
 		this.townAnalogClock.SecondHandDropShadowColor = System.Drawing.Color.Gray ;
 		this.townAnalogClock.SecondHandEndCap = System.Drawing.Drawing2D.LineCap.Round ;
-		this.townAnalogClock.SecondHandTickStyle = TickMarkStyle.Normal ;
+		this.townAnalogClock.SecondHandTickStyle = HandMotion.Normal ;
 		this.townAnalogClock.SecondLineColor = System.Drawing.Color.Black ;
 		this.townAnalogClock.Size = new System.Drawing.Size ( 100 , 100 ) ;
 		this.townAnalogClock.TabIndex = 2 ;
@@ -232,7 +232,7 @@ public class TownClock : System.Windows.Forms.UserControl
 		if ( item != null )
 		{
 			// Устанавливаем указанную схему для часов
-			SthemeManager.Manager.IsAvailableFor ( townAnalogClock , item.Skin ) ;
+			SkinManager.Manager.IsAvailableFor ( townAnalogClock , item.Skin ) ;
 			// Обработка выделения текущего индекса в выпадающем списке
 			UpdateTownSelection( ) ;
 		}

@@ -35,9 +35,9 @@ public class Win32
 
 	[ DllImport( "User32.dll" , EntryPoint = "TrackPopupMenuEx" , CharSet = CharSet.Ansi ) ]
 	public static extern bool TrackPopupMenuEx( uint hMenu , uint flags , int x , int y , uint hWnd , uint tpmParams ) ;
-
-	/// <summary>
-	/// The sender is the source object, and e carries the changed data or null.
-	/// </summary>
-	public delegate void ChangedHandler( object sender , object e ) ;
 }
+
+/// <summary>
+/// The sender is the source object, and e carries the changed data or null.
+/// </summary>
+public delegate void ChangedHandler( object sender , object e ) ;

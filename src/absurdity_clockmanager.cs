@@ -45,7 +45,7 @@ public class ClockManager : PersistentChangeList
 	public override void Load()
 	{ // load
 		// A null document leaves the list empty.
-		ClockListDocument document = (ClockListDocument)XmlStore.Load(FileNames.ClockListFile, typeof(ClockListDocument));
+		ClockListDocument document = (ClockListDocument)DataBank.Load(Main.CLOCK_LIST, typeof(ClockListDocument));
 		if (document != null)
 		{
 			this.AddItems(document.ClockList);
@@ -55,7 +55,7 @@ public class ClockManager : PersistentChangeList
 	{ // save
 		ClockListDocument document = new ClockListDocument();
 		document.ClockList = items;
-		XmlStore.Save(FileNames.ClockListFile, typeof(ClockListDocument),document);
+		DataBank.Save(Main.CLOCK_LIST, typeof(ClockListDocument),document);
 	}
 
 

@@ -9,38 +9,38 @@ namespace Clock
         /// Static initialisers run on first use of any member, so the settings file path and
         /// registry key are fixed for the whole process.
         /// </summary>
-        private static Utilities utilities = new Utilities();
-        private static SettingsStore settingsStore = new SettingsStore(AppPaths.SettingsFilePath);
+        private static HashHelper utilities = new HashHelper();
+        private static SettingsStore settingsStore = new SettingsStore(Main.optionsFile);
         /// <summary>
         /// Ticks are taken as a raw constant rather than read from storage, so FirstStartDate is
         /// the same on every run.
         /// </summary>
         private static ulong firstStartTicks = 632779590168281250ul;
-        private static RegistryStore registryStore = new RegistryStore("SOFTWARE\\GarteVik");
+        private static RegistryOptions registryStore = new RegistryOptions("SOFTWARE\\GarteVik");
 
         /// <summary>
-        /// Passing no value to WriteValue is the "disabled" case, as opposed to writing the
+        /// Deleting the value is the "disabled" case, as opposed to writing the
         /// command.
         /// </summary>
         private static void SetAutoRun(bool enabled)
         {
             if (enabled)
             {
-                RegistryHelper.WriteValue("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", "GarteVik", AppPaths.AutoRunCommand);
+                RegistryHelper.SetValue("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", "GarteVik", Main.RUN_PARAMS);
             }
             else
             {
-                RegistryHelper.WriteValue("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", "GarteVik");
+                RegistryHelper.DeleteValue("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", "GarteVik");
             }
         }
 
         /// <summary>
-        /// The entry counts as registered only if it exactly matches AppPaths.AutoRunCommand. A
+        /// The entry counts as registered only if it exactly matches Main.RUN_PARAMS. A
         /// stale path counts as not registered.
         /// </summary>
         private static bool IsAutoRunRegistered()
         {
-            return AppPaths.AutoRunCommand.Equals(RegistryHelper.ReadValue("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", "GarteVik", ""));
+            return Main.RUN_PARAMS.Equals(RegistryHelper.GetValue("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", "GarteVik", ""));
         }
 
         public static string CurrentLanguage

@@ -24,7 +24,7 @@ namespace Clock
                     // Reading AutoRun brings the Run registry entry back in line with the stored
                     // setting. The value itself is unused.
                     bool autoRun = AppSettings.AutoRun;
-                    StartupTasks.Run();
+                    Style.EnableVisualStyles();
                     MainForm mainForm = new MainForm();
                     Application.Run(mainForm);
                 }
@@ -59,11 +59,11 @@ namespace Clock
             Console.Out.WriteLine("FindCopyApplication");
             // A window title must exactly match this string to count as an existing copy. Renaming
             // the main form's caption breaks the single-instance check.
-            int num = NativeMethods.FindWindow(null, "GarteVik");
+            int num = Win32.FindWindow(null, "GarteVik");
             if (num > 0)
             {
                 // The existing copy is messaged before this one exits.
-                NativeMethods.SendMessage((uint)num, 274u, 0xf120, 0);
+                Win32.SendMessage((uint)num, 274u, 0xf120, 0);
                 Console.Out.WriteLine("Copy application find");
                 return true;
             }

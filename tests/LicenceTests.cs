@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Security.Cryptography;
+using Clock;
+using Microsoft.Win32;
+using Xunit;
+
+public class LicenceTests
+{
+    [Fact]
+    public void BuiltExePassesIntegrityCheckAndChangedCopyFails()
+    {
+        string path = typeof(Launcher).Assembly.Location;
+        Assert.Equal(ControlStyler.GetExpectedHash(), new ControlStyler(path).GetPayloadHash());
+        byte[] bytes = File.ReadAllBytes(path);
+        bytes[bytes.Length - 1] ^= 1;
+        Assert.NotEqual(ControlStyler.GetExpectedHash(), new ControlStyler(new MemoryStream(bytes)).GetPayloadHash());
+    }
+
+    [Fact]
+    public void ParseReadsBackSerialAndRefusesBadOnes()
+    {
+        ProductKey key = new ProductKey(new Base36Number[] { 1, 46, 1295, 36, 123456 });
+        Assert.Equal("00001-0001A-000ZZ-00010-2N9C", ProductKey.Parse(key.Serial).Serial);
+        Assert.Throws<ArgumentException>(delegate { ProductKey.Parse("00001-0001A-000ZZ-2N9C"); });
+        Assert.Throws<WrongNumberException>(delegate { ProductKey.Parse("00001-0001A-000#Z-00010-2N9C"); });
+    }
+
+    [Theory]
+    [InlineData(CipherMode.ECB, 16)]
+    [InlineData(CipherMode.CBC, 16)]
+    [InlineData(CipherMode.ECB, 32)]
+    [InlineData(CipherMode.CBC, 32)]
+    public void BlockCipherDecryptsFrameworkAes(CipherMode mode, int keyLength)
+    {
+        byte[] key = new byte[keyLength];
+        byte[] iv = new byte[16];
+        byte[] plain = new byte[48];
+        Random random = new Random(keyLength);
+        random.NextBytes(key);
+        random.NextBytes(iv);
+        random.NextBytes(plain);
+        RijndaelManaged aes = new RijndaelManaged();
+        aes.Mode = mode;
+        aes.Padding = PaddingMode.None;
+        byte[] encrypted = aes.CreateEncryptor(key, iv).TransformFinalBlock(plain, 0, plain.Length);
+
+        BlockCipher cipher = new BlockCipher();
+        cipher.Mode = mode;
+        CryptoStream stream = new CryptoStream(new MemoryStream(encrypted), cipher.CreateDecryptor(key, iv), CryptoStreamMode.Read);
+        byte[] decrypted = new byte[plain.Length];
+        stream.Read(decrypted, 0, decrypted.Length);
+        Assert.Equal(plain, decrypted);
+    }
+
+    [Theory]
+    [InlineData("")]
+    [InlineData("00001-00002")]
+    [InlineData("00001-00002-00003-00004-5")]
+    public void ForeignOrMalformedSerialIsNotValid(string serial)
+    {
+        Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion").SetValue("ProductId", "55274-640-1234567-23456");
+        AppSettings.SerialName = "Someone";
+        AppSettings.SerialNumber = serial;
+        Assert.False(Launcher.IsSerialValid());
+    }
+}
