@@ -82,6 +82,9 @@ public class AnalogClock : System.Windows.Forms.UserControl
 		g.TextRenderingHint = textRenderingHint ;
 		Rectangle rim = ClientRectangle ;
 		rim.Inflate( -borderIndent , -borderIndent ) ;
+		// The clock is round in the centred square of a control that is not square
+		int side = Math.Min( rim.Width , rim.Height ) ;
+		rim = new Rectangle( rim.X + ( rim.Width - side ) / 2 , rim.Y + ( rim.Height - side ) / 2 , side , side ) ;
 		Rectangle face = rim ;
 		face.Inflate( -rimSize , -rimSize ) ;
 		if ( face.Width <= 0 || face.Height <= 0 )

@@ -19,6 +19,7 @@ public class Info : IconForm
 
 	private void InitializeComponent()
 	{
+		System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Info));
 		this.nameLabel = new System.Windows.Forms.Label();
 		this.versionLabel = new System.Windows.Forms.Label();
 		this.versionValueLabel = new System.Windows.Forms.Label();
@@ -37,6 +38,7 @@ public class Info : IconForm
 		this.versionLabel.Location = new System.Drawing.Point(12, 44);
 		this.versionLabel.Name = "versionLabel";
 		this.versionLabel.Size = new System.Drawing.Size(60, 16);
+		this.versionLabel.Text = resources.GetString("versionLabel.Text");
 		// 
 		// versionValueLabel
 		// 
@@ -50,6 +52,7 @@ public class Info : IconForm
 		this.okButton.Location = new System.Drawing.Point(153, 72);
 		this.okButton.Name = "okButton";
 		this.okButton.Size = new System.Drawing.Size(75, 23);
+		this.okButton.Text = resources.GetString("okButton.Text");
 		// 
 		// $this
 		// 
@@ -65,6 +68,7 @@ public class Info : IconForm
 		this.MinimizeBox = false;
 		this.Name = "Info";
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+		this.Text = resources.GetString("$this.Text");
 		this.ResumeLayout(false);
 	}
 }

@@ -24,6 +24,7 @@ public class Password : IconForm
 
 	private void InitializeComponent()
 	{
+		System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Password));
 		this.passwordLabel = new System.Windows.Forms.Label();
 		this.passwordTextBox = new System.Windows.Forms.TextBox();
 		this.okButton = new System.Windows.Forms.Button();
@@ -35,6 +36,7 @@ public class Password : IconForm
 		this.passwordLabel.Location = new System.Drawing.Point(12, 12);
 		this.passwordLabel.Name = "passwordLabel";
 		this.passwordLabel.Size = new System.Drawing.Size(240, 16);
+		this.passwordLabel.Text = resources.GetString("passwordLabel.Text");
 		// 
 		// passwordTextBox
 		// 
@@ -48,6 +50,7 @@ public class Password : IconForm
 		this.okButton.Location = new System.Drawing.Point(96, 64);
 		this.okButton.Name = "okButton";
 		this.okButton.Size = new System.Drawing.Size(75, 23);
+		this.okButton.Text = resources.GetString("okButton.Text");
 		this.okButton.Click += new System.EventHandler(this.okButton_Click);
 		// 
 		// cancelButton
@@ -56,6 +59,7 @@ public class Password : IconForm
 		this.cancelButton.Location = new System.Drawing.Point(177, 64);
 		this.cancelButton.Name = "cancelButton";
 		this.cancelButton.Size = new System.Drawing.Size(75, 23);
+		this.cancelButton.Text = resources.GetString("cancelButton.Text");
 		// 
 		// $this
 		// 
@@ -71,6 +75,7 @@ public class Password : IconForm
 		this.MinimizeBox = false;
 		this.Name = "Password";
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+		this.Text = resources.GetString("$this.Text");
 		this.ResumeLayout(false);
 	}
 
@@ -79,6 +84,6 @@ public class Password : IconForm
 		if (HashHelper.ComputeHash(this.passwordTextBox.Text) == this.hash)
 			this.DialogResult = DialogResult.OK;
 		else
-			MessageBox.Show(this, Languages.Manager.GetString(this, "wrongPassword", null), this.Text);
+			MessageBox.Show(this, Languages.Manager.GetString(this, "wrongPassword", new System.Resources.ResourceManager(typeof(Password)).GetString("wrongPassword.Text")), this.Text);
 	}
 }

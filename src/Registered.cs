@@ -20,6 +20,7 @@ public class Registered : IconForm
 
 	private void InitializeComponent()
 	{
+		System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Registered));
 		this.nameLabel = new System.Windows.Forms.Label();
 		this.nameValueLabel = new System.Windows.Forms.Label();
 		this.serialLabel = new System.Windows.Forms.Label();
@@ -32,6 +33,7 @@ public class Registered : IconForm
 		this.nameLabel.Location = new System.Drawing.Point(12, 12);
 		this.nameLabel.Name = "nameLabel";
 		this.nameLabel.Size = new System.Drawing.Size(90, 16);
+		this.nameLabel.Text = resources.GetString("nameLabel.Text");
 		// 
 		// nameValueLabel
 		// 
@@ -44,6 +46,7 @@ public class Registered : IconForm
 		this.serialLabel.Location = new System.Drawing.Point(12, 36);
 		this.serialLabel.Name = "serialLabel";
 		this.serialLabel.Size = new System.Drawing.Size(90, 16);
+		this.serialLabel.Text = resources.GetString("serialLabel.Text");
 		// 
 		// serialValueLabel
 		// 
@@ -57,6 +60,7 @@ public class Registered : IconForm
 		this.okButton.Location = new System.Drawing.Point(233, 64);
 		this.okButton.Name = "okButton";
 		this.okButton.Size = new System.Drawing.Size(75, 23);
+		this.okButton.Text = resources.GetString("okButton.Text");
 		// 
 		// $this
 		// 
@@ -73,6 +77,7 @@ public class Registered : IconForm
 		this.MinimizeBox = false;
 		this.Name = "Registered";
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+		this.Text = resources.GetString("$this.Text");
 		this.ResumeLayout(false);
 	}
 }

@@ -25,6 +25,7 @@ public class TimeConfiguration : IconForm
 
 	private void InitializeComponent()
 	{
+		System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(TimeConfiguration));
 		this.autoRunCheckBox = new System.Windows.Forms.CheckBox();
 		this.startUpHideCheckBox = new System.Windows.Forms.CheckBox();
 		this.passwordLabel = new System.Windows.Forms.Label();
@@ -40,18 +41,21 @@ public class TimeConfiguration : IconForm
 		this.autoRunCheckBox.Location = new System.Drawing.Point(12, 12);
 		this.autoRunCheckBox.Name = "autoRunCheckBox";
 		this.autoRunCheckBox.Size = new System.Drawing.Size(316, 20);
+		this.autoRunCheckBox.Text = resources.GetString("autoRunCheckBox.Text");
 		// 
 		// startUpHideCheckBox
 		// 
 		this.startUpHideCheckBox.Location = new System.Drawing.Point(12, 36);
 		this.startUpHideCheckBox.Name = "startUpHideCheckBox";
 		this.startUpHideCheckBox.Size = new System.Drawing.Size(316, 20);
+		this.startUpHideCheckBox.Text = resources.GetString("startUpHideCheckBox.Text");
 		// 
 		// passwordLabel
 		// 
 		this.passwordLabel.Location = new System.Drawing.Point(12, 71);
 		this.passwordLabel.Name = "passwordLabel";
 		this.passwordLabel.Size = new System.Drawing.Size(160, 16);
+		this.passwordLabel.Text = resources.GetString("passwordLabel.Text");
 		// 
 		// passwordTextBox
 		// 
@@ -65,6 +69,7 @@ public class TimeConfiguration : IconForm
 		this.confirmLabel.Location = new System.Drawing.Point(12, 99);
 		this.confirmLabel.Name = "confirmLabel";
 		this.confirmLabel.Size = new System.Drawing.Size(160, 16);
+		this.confirmLabel.Text = resources.GetString("confirmLabel.Text");
 		// 
 		// confirmTextBox
 		// 
@@ -78,6 +83,7 @@ public class TimeConfiguration : IconForm
 		this.okButton.Location = new System.Drawing.Point(172, 132);
 		this.okButton.Name = "okButton";
 		this.okButton.Size = new System.Drawing.Size(75, 23);
+		this.okButton.Text = resources.GetString("okButton.Text");
 		this.okButton.Click += new System.EventHandler(this.okButton_Click);
 		// 
 		// cancelButton
@@ -86,6 +92,7 @@ public class TimeConfiguration : IconForm
 		this.cancelButton.Location = new System.Drawing.Point(253, 132);
 		this.cancelButton.Name = "cancelButton";
 		this.cancelButton.Size = new System.Drawing.Size(75, 23);
+		this.cancelButton.Text = resources.GetString("cancelButton.Text");
 		// 
 		// $this
 		// 
@@ -105,6 +112,7 @@ public class TimeConfiguration : IconForm
 		this.MinimizeBox = false;
 		this.Name = "TimeConfiguration";
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+		this.Text = resources.GetString("$this.Text");
 		this.ResumeLayout(false);
 	}
 
@@ -115,7 +123,7 @@ public class TimeConfiguration : IconForm
 	{
 		if (this.passwordTextBox.Text != this.confirmTextBox.Text)
 		{
-			MessageBox.Show(this, Languages.Manager.GetString(this, "passwordMismatch", null), this.Text);
+			MessageBox.Show(this, Languages.Manager.GetString(this, "passwordMismatch", new System.Resources.ResourceManager(typeof(TimeConfiguration)).GetString("passwordMismatch.Text")), this.Text);
 			return;
 		}
 		AppSettings.AutoRun = this.autoRunCheckBox.Checked;

@@ -13,6 +13,7 @@ public class Withdrawal : IconForm
 
 	private void InitializeComponent()
 	{
+		System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Withdrawal));
 		this.messageLabel = new System.Windows.Forms.Label();
 		this.okButton = new System.Windows.Forms.Button();
 		this.SuspendLayout();
@@ -22,6 +23,7 @@ public class Withdrawal : IconForm
 		this.messageLabel.Location = new System.Drawing.Point(12, 12);
 		this.messageLabel.Name = "messageLabel";
 		this.messageLabel.Size = new System.Drawing.Size(296, 44);
+		this.messageLabel.Text = resources.GetString("messageLabel.Text");
 		// 
 		// okButton
 		// 
@@ -29,6 +31,7 @@ public class Withdrawal : IconForm
 		this.okButton.Location = new System.Drawing.Point(233, 64);
 		this.okButton.Name = "okButton";
 		this.okButton.Size = new System.Drawing.Size(75, 23);
+		this.okButton.Text = resources.GetString("okButton.Text");
 		// 
 		// $this
 		// 
@@ -42,6 +45,7 @@ public class Withdrawal : IconForm
 		this.MinimizeBox = false;
 		this.Name = "Withdrawal";
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+		this.Text = resources.GetString("$this.Text");
 		this.ResumeLayout(false);
 	}
 }

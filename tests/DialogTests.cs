@@ -60,7 +60,7 @@ public class DialogTests
 		((TextBox)Field(form, "passwordTextBox")).Text = "secret";
 		Assert.Null(Click(form, "okButton"));
 		Assert.Equal(DialogResult.OK, form.DialogResult);
-		form.Dispose();
+		form.Close();
 	}
 
 	/// <summary>
@@ -95,7 +95,7 @@ public class DialogTests
 		((TextBox)Field(form, "passwordTextBox")).Text = password;
 		((TextBox)Field(form, "confirmTextBox")).Text = password;
 		Click(form, button);
-		form.Dispose();
+		form.Close();
 	}
 
 	private static object RunEntry()
@@ -115,7 +115,7 @@ public class DialogTests
 		Assert.Equal("Not registered", Click(form, "okButton"));
 		Assert.Equal("Test User", AppSettings.SerialName);
 		Assert.Equal("1234-5678", AppSettings.SerialNumber);
-		form.Dispose();
+		form.Close();
 		AppSettings.SerialName = name;
 		AppSettings.SerialNumber = number;
 	}

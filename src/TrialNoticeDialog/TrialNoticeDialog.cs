@@ -25,6 +25,7 @@ namespace TrialNoticeDialog
 
         private void InitializeComponent()
         {
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(TrialNoticeDialog));
             this.nameLabel = new System.Windows.Forms.Label();
             this.nameTextBox = new System.Windows.Forms.TextBox();
             this.serialLabel = new System.Windows.Forms.Label();
@@ -38,6 +39,7 @@ namespace TrialNoticeDialog
             this.nameLabel.Location = new System.Drawing.Point(12, 15);
             this.nameLabel.Name = "nameLabel";
             this.nameLabel.Size = new System.Drawing.Size(90, 16);
+            this.nameLabel.Text = resources.GetString("nameLabel.Text");
             // 
             // nameTextBox
             // 
@@ -50,6 +52,7 @@ namespace TrialNoticeDialog
             this.serialLabel.Location = new System.Drawing.Point(12, 43);
             this.serialLabel.Name = "serialLabel";
             this.serialLabel.Size = new System.Drawing.Size(90, 16);
+            this.serialLabel.Text = resources.GetString("serialLabel.Text");
             // 
             // serialTextBox
             // 
@@ -62,6 +65,7 @@ namespace TrialNoticeDialog
             this.okButton.Location = new System.Drawing.Point(152, 76);
             this.okButton.Name = "okButton";
             this.okButton.Size = new System.Drawing.Size(75, 23);
+            this.okButton.Text = resources.GetString("okButton.Text");
             this.okButton.Click += new System.EventHandler(this.okButton_Click);
             // 
             // cancelButton
@@ -70,6 +74,7 @@ namespace TrialNoticeDialog
             this.cancelButton.Location = new System.Drawing.Point(233, 76);
             this.cancelButton.Name = "cancelButton";
             this.cancelButton.Size = new System.Drawing.Size(75, 23);
+            this.cancelButton.Text = resources.GetString("cancelButton.Text");
             // 
             // $this
             // 
@@ -87,19 +92,21 @@ namespace TrialNoticeDialog
             this.MinimizeBox = false;
             this.Name = "TrialNoticeDialog";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = resources.GetString("$this.Text");
             this.ResumeLayout(false);
         }
 
         /// <summary>
-        /// The box's caption carries the outcome ("registered" or "notRegistered" key), its text
-        /// the explanation.
+        /// The box's caption tells the outcome, its text explains it. Texts missing from the
+        /// current language fall back to this form's English ones.
         /// </summary>
         private void okButton_Click(object sender, System.EventArgs e)
         {
             AppSettings.SerialName = this.nameTextBox.Text;
             AppSettings.SerialNumber = this.serialTextBox.Text;
             string result = Launcher.IsSerialValid() ? "registered" : "notRegistered";
-            MessageBox.Show(this, Languages.Manager.GetString(this, result + "Message", null), Languages.Manager.GetString(this, result, null));
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(TrialNoticeDialog));
+            MessageBox.Show(this, Languages.Manager.GetString(this, result + "Message", resources.GetString(result + "Message.Text")), Languages.Manager.GetString(this, result, resources.GetString(result + ".Text")));
             this.DialogResult = DialogResult.OK;
         }
     }
