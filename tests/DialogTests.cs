@@ -15,11 +15,6 @@ public class DialogTests
 {
 	private static string boxCaption;
 
-	private static object Field(object target, string name)
-	{
-		return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-	}
-
 	/// <summary>
 	/// Clicks the button; returns the caption of the MessageBox the click showed, or null.
 	/// </summary>
@@ -30,7 +25,7 @@ public class DialogTests
 		timer.Interval = 100;
 		timer.Tick += new EventHandler(CloseBox);
 		timer.Start();
-		((Button)Field(form, button)).PerformClick();
+		TestState.Field<Button>(form, button).PerformClick();
 		timer.Dispose();
 		return boxCaption;
 	}
@@ -53,11 +48,11 @@ public class DialogTests
 	{
 		Password form = new Password(HashHelper.ComputeHash("secret"), true);
 		form.Show();
-		((TextBox)Field(form, "passwordTextBox")).Text = "wrong";
+		TestState.Field<TextBox>(form, "passwordTextBox").Text = "wrong";
 		Assert.NotNull(Click(form, "okButton"));
 		Assert.NotEqual(DialogResult.OK, form.DialogResult);
 		Assert.True(form.Visible);
-		((TextBox)Field(form, "passwordTextBox")).Text = "secret";
+		TestState.Field<TextBox>(form, "passwordTextBox").Text = "secret";
 		Assert.Null(Click(form, "okButton"));
 		Assert.Equal(DialogResult.OK, form.DialogResult);
 		form.Close();
@@ -90,10 +85,10 @@ public class DialogTests
 	{
 		TimeConfiguration form = new TimeConfiguration();
 		form.Show();
-		((CheckBox)Field(form, "autoRunCheckBox")).Checked = on;
-		((CheckBox)Field(form, "startUpHideCheckBox")).Checked = on;
-		((TextBox)Field(form, "passwordTextBox")).Text = password;
-		((TextBox)Field(form, "confirmTextBox")).Text = password;
+		TestState.Field<CheckBox>(form, "autoRunCheckBox").Checked = on;
+		TestState.Field<CheckBox>(form, "startUpHideCheckBox").Checked = on;
+		TestState.Field<TextBox>(form, "passwordTextBox").Text = password;
+		TestState.Field<TextBox>(form, "confirmTextBox").Text = password;
 		Click(form, button);
 		form.Close();
 	}
@@ -110,8 +105,8 @@ public class DialogTests
 		string number = AppSettings.SerialNumber;
 		TrialNoticeDialog.TrialNoticeDialog form = new TrialNoticeDialog.TrialNoticeDialog();
 		form.Show();
-		((TextBox)Field(form, "nameTextBox")).Text = "Test User";
-		((TextBox)Field(form, "serialTextBox")).Text = "1234-5678";
+		TestState.Field<TextBox>(form, "nameTextBox").Text = "Test User";
+		TestState.Field<TextBox>(form, "serialTextBox").Text = "1234-5678";
 		Assert.Equal("Not registered", Click(form, "okButton"));
 		Assert.Equal("Test User", AppSettings.SerialName);
 		Assert.Equal("1234-5678", AppSettings.SerialNumber);

@@ -63,5 +63,7 @@ public class LicenceTests
         AppSettings.SerialName = "Someone";
         AppSettings.SerialNumber = serial;
         Assert.False(Launcher.IsSerialValid());
+        AppSettings.SerialName = "";
+        AppSettings.SerialNumber = "";
     }
 }
