@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Security.Cryptography;
+using System.Windows.Forms;
 using Clock;
 using Microsoft.Win32;
 using Xunit;
@@ -65,5 +66,24 @@ public class LicenceTests
         Assert.False(Launcher.IsSerialValid());
         AppSettings.SerialName = "";
         AppSettings.SerialNumber = "";
+    }
+
+    [Fact]
+    public void UnregisteredCopyKeepsFourClocksAndLocksTheMenus()
+    {
+        TestState.Restart(true);
+        AppSettings.SerialNumber = "";
+        MainForm form = new MainForm();
+        Menu.MenuItemCollection menus = form.Menu.MenuItems;
+        menus[0].MenuItems[0].PerformClick();
+        Assert.Equal(8, ClockManager.Manager.Count);
+        form.EnableClockMenus(form, null);
+        Assert.Equal(4, ClockManager.Manager.Count);
+        Assert.Equal(4, form.Controls[0].Controls.Count);
+        Assert.False(menus[0].MenuItems[0].Enabled);
+        Assert.False(menus[0].MenuItems[1].Enabled);
+        for (int i = 1; i <= 3; i++)
+            Assert.False(menus[i].Enabled);
+        form.Dispose();
     }
 }
