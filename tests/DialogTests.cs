@@ -60,14 +60,13 @@ public class DialogTests
 
 	/// <summary>
 	/// Cancel stores nothing; OK stores the Run entry, start hidden and the password hash; OK with
-	/// the box cleared removes the Run entry and the password.
+	/// the box cleared removes the Run entry and the password. The settings are set through the
+	/// dialog first, which reads them before it stores them, as the program does.
 	/// </summary>
 	[Fact]
 	public void TimeConfigurationStoresOnOkOnly()
 	{
-		AppSettings.AutoRun = false;
-		AppSettings.StartUpHide = false;
-		AppSettings.UserPasswordHash = "";
+		Configure(false, "", "okButton");
 		Configure(true, "pw", "cancelButton");
 		Assert.Null(RunEntry());
 		Assert.False(AppSettings.StartUpHide);
@@ -101,8 +100,6 @@ public class DialogTests
 	[Fact]
 	public void RegistrationStoresAnInvalidSerialAsNotRegistered()
 	{
-		string name = AppSettings.SerialName;
-		string number = AppSettings.SerialNumber;
 		TrialNoticeDialog.TrialNoticeDialog form = new TrialNoticeDialog.TrialNoticeDialog();
 		form.Show();
 		TestState.Field<TextBox>(form, "nameTextBox").Text = "Test User";
@@ -111,8 +108,7 @@ public class DialogTests
 		Assert.Equal("Test User", AppSettings.SerialName);
 		Assert.Equal("1234-5678", AppSettings.SerialNumber);
 		form.Close();
-		AppSettings.SerialName = name;
-		AppSettings.SerialNumber = number;
+		TestState.ClearSerial();
 	}
 
 	[Fact]

@@ -3,7 +3,6 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Clock;
-using Microsoft.Win32;
 using Xunit;
 
 public class LicenceTests
@@ -54,25 +53,27 @@ public class LicenceTests
         Assert.Equal(plain, decrypted);
     }
 
-    [Theory]
-    [InlineData("")]
-    [InlineData("00001-00002")]
-    [InlineData("00001-00002-00003-00004-5")]
-    public void ForeignOrMalformedSerialIsNotValid(string serial)
+    /// <summary>
+    /// With no ProductId in the registry (a new machine has none): a serial with no name decrypts
+    /// to nothing, and one that decrypts to 16 characters has no workstation id to match.
+    /// </summary>
+    [Fact]
+    public void SerialWithoutNameOrProductIdIsNotValid()
     {
-        Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion").SetValue("ProductId", "55274-640-1234567-23456");
-        AppSettings.SerialName = "Someone";
-        AppSettings.SerialNumber = serial;
-        Assert.False(Launcher.IsSerialValid());
         AppSettings.SerialName = "";
-        AppSettings.SerialNumber = "";
+        AppSettings.SerialNumber = "12345-ABCDE-00000-ZZZZZ-1A2B3";
+        Assert.False(Launcher.IsSerialValid());
+        AppSettings.SerialName = "Someone";
+        AppSettings.SerialNumber = "00001-00002-00003-00004-5";
+        Assert.False(Launcher.IsSerialValid());
+        TestState.ClearSerial();
     }
 
     [Fact]
     public void UnregisteredCopyKeepsFourClocksAndLocksTheMenus()
     {
         TestState.Restart(true);
-        AppSettings.SerialNumber = "";
+        TestState.ClearSerial();
         MainForm form = new MainForm();
         Menu.MenuItemCollection menus = form.Menu.MenuItems;
         menus[0].MenuItems[0].PerformClick();

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using Clock;
+using Microsoft.Win32;
 using Xunit;
 
 // The program keeps its settings, lists and languages in process-wide singletons: one test at a time.
@@ -26,6 +27,19 @@ internal class TestState
             File.Delete(Main.CLOCK_LIST);
             File.Delete(Main.TOWN_LIST);
         }
+    }
+
+    /// <summary>
+    /// Leaves the copy unregistered, as on a new machine: the serial name and number read empty
+    /// and their registry values are gone.
+    /// </summary>
+    public static void ClearSerial()
+    {
+        AppSettings.SerialName = "";
+        AppSettings.SerialNumber = "";
+        RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\GarteVik", true);
+        key.DeleteValue("serialname", false);
+        key.DeleteValue("serialnumber", false);
     }
 
     /// <summary>
