@@ -91,11 +91,18 @@ namespace Clock
                 return false;
             }
             string str = new SymmetricCipher().Decrypt(productKey.Encrypted, AppSettings.SerialName);
-            if (str.Length != 0x10)
+            if ((str == null) || (str.Length != 0x10))
             {
                 return false;
             }
-            return AppSettings.WorkStationId.Equals(str.Substring(0, 15));
+            try
+            {
+                return AppSettings.WorkStationId.Equals(str.Substring(0, 15));
+            }
+            catch (IndexOutOfRangeException)
+            {
+                return false;
+            }
         }
 
         /// <summary>
