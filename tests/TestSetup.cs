@@ -1,7 +1,6 @@
 using System.IO;
 using System.Reflection;
 using Clock;
-using Microsoft.Win32;
 using Xunit;
 
 // The program keeps its settings, lists and languages in process-wide singletons: one test at a time.
@@ -37,9 +36,8 @@ internal class TestState
     {
         AppSettings.SerialName = "";
         AppSettings.SerialNumber = "";
-        RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\GarteVik", true);
-        key.DeleteValue("serialname", false);
-        key.DeleteValue("serialnumber", false);
+        RegistryHelper.DeleteValue("SOFTWARE\\GarteVik", "serialname");
+        RegistryHelper.DeleteValue("SOFTWARE\\GarteVik", "serialnumber");
     }
 
     /// <summary>
