@@ -858,8 +858,8 @@ public class MainForm : BaseForm
 	/// </summary>
 	protected override void WndProc(ref Message m)
 	{
-		if (AppSettings.TrayMode) base.WndProc (ref m);
-		else base.Close();
+		if (AppSettings.TrayMode && m.Msg == Win32.WM_SYSCOMMAND && (int) m.WParam == Win32.SC_CLOSE) base.Hide();
+		else base.WndProc (ref m);
 	}
 
 	/// <summary>

@@ -1,4 +1,6 @@
+using System;
 using System.Collections;
+using System.Reflection;
 using System.Windows.Forms;
 using Clock;
 using Xunit;
@@ -74,6 +76,27 @@ public class ClockListTests
         Assert.False(transparent.Checked);
         Assert.Equal(1.0, form.Opacity);
         AppSettings.OpacityMode = false;
+        form.Dispose();
+    }
+
+    /// <summary>
+    /// With tray mode off the window handles its messages and stays open; in tray mode the system
+    /// close command hides it into the tray and keeps it.
+    /// </summary>
+    [Fact]
+    public void SystemCloseHidesTheWindowOnlyInTrayMode()
+    {
+        TestState.Restart(true);
+        AppSettings.TrayMode = false;
+        MainForm form = new MainForm();
+        form.Show();
+        Application.DoEvents();
+        Assert.True(form.Visible);
+        AppSettings.TrayMode = true;
+        Message close = Message.Create(form.Handle, Win32.WM_SYSCOMMAND, (IntPtr)Win32.SC_CLOSE, IntPtr.Zero);
+        typeof(MainForm).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { close });
+        Assert.False(form.Visible);
+        Assert.False(form.IsDisposed);
         form.Dispose();
     }
 }
