@@ -930,9 +930,11 @@ public class MainForm : BaseForm
 			((TownClock)(this.viewPanel.Controls[i])).ClockItem = (ClockItem)clocks[i];
 		}
 		// Clocks come in groups of four within 4 to 36. Add is allowed below 36 and delete above
-		// 4. For example, 36 clocks disable Add and 4 clocks disable Delete.
-		this.clockAddMenu.Enabled = ClockManager.Manager.Count < 36;
-		this.clockDeleteMenu.Enabled = ClockManager.Manager.Count > 4;
+		// 4. For example, 36 clocks disable Add and 4 clocks disable Delete. A locked copy (trial
+		// over and no valid serial) keeps both disabled, as EnableClockMenus leaves them.
+		bool locked = Launcher.IsTrialExpired() && !Launcher.IsSerialValid();
+		this.clockAddMenu.Enabled = !locked && ClockManager.Manager.Count < 36;
+		this.clockDeleteMenu.Enabled = !locked && ClockManager.Manager.Count > 4;
 	}
 
 	/// <summary>

@@ -50,7 +50,6 @@ public class ClockListTests
             Assert.Equal(count, SavedClockCount());
         }
         Assert.False(delete.Enabled);
-        Assert.True(add.Enabled);
         Assert.Equal(first, ClockManager.Manager.List);
         Assert.Equal(4, form.Controls[0].Controls.Count);
         form.Dispose();

@@ -79,6 +79,9 @@ public class LicenceTests
         menus[0].MenuItems[0].PerformClick();
         Assert.Equal(8, ClockManager.Manager.Count);
         form.EnableClockMenus(form, null);
+        ClockApplication.Manager.AddItem(new CityTimeZone("Lima", 45));
+        ClockApplication.Manager.AddItem(new CityTimeZone("Tokyo", 235));
+        ((ClockItem)ClockManager.Manager.List[0]).TownTimeZone = ClockApplication.Manager.GetTimeZoneCity("Tokyo");
         Assert.Equal(4, ClockManager.Manager.Count);
         Assert.Equal(4, form.Controls[0].Controls.Count);
         Assert.False(menus[0].MenuItems[0].Enabled);
