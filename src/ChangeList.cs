@@ -53,6 +53,8 @@ public class ChangeList : ChangeNotifier
 	{
 		this.Suspend();
 		// clear old list
+		foreach (object item in items)
+			this.UnsubscribeItem(item);
 		items.Clear();
 		this.AddItems(list);
 		if (list.Count == 0)

@@ -43,7 +43,7 @@ public class Languages : ChangeNotifier
 
 	private static Languages singleton;
 	// Текущий язык
-	private string currentLanguage;
+	private string currentLanguage = DEFAULT ;
 	
 	private Languages ()
 	{

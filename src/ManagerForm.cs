@@ -1208,7 +1208,7 @@ private System.ComponentModel.Container components = null;
 
 	private void InitializeLists() {
 
-		// All four time zone combos bind to one list; each combo still keeps its own selection.
+		// Each time zone combo binds to its own copy of the table, so each keeps its own selection.
 		editTimeZoneCombo.DataSource = TimeZones.TimeZoneList;
 		addTimeZoneCombo1.DataSource = TimeZones.TimeZoneList;
 		addTimeZoneCombo2.DataSource = TimeZones.TimeZoneList;

@@ -7,17 +7,20 @@ public class RegistryHelper
 {
 	public static void SetValue( string keyName , string name , string value )
 	{
-		// Writes under HKEY_LOCAL_MACHINE, which usually needs administrator rights; the key
-		// handle is not closed.
+		// Writes under HKEY_LOCAL_MACHINE, which usually needs administrator rights.
 		RegistryKey key = Registry.LocalMachine.CreateSubKey( keyName ) ;
 		key.SetValue( name , value ) ;
+		key.Close( ) ;
 	}
 
 	public static string GetValue( string keyName , string name , string defaultValue )
 	{
-		// Reading also opens the key with CreateSubKey, which creates it if it is missing.
-		RegistryKey key = Registry.LocalMachine.CreateSubKey( keyName ) ;
+		// The key is opened for reading only; a missing key gives the default.
+		RegistryKey key = Registry.LocalMachine.OpenSubKey( keyName ) ;
+		if ( key == null )
+			return defaultValue ;
 		string value = ( string ) key.GetValue( name ) ;
+		key.Close( ) ;
 		if ( value != null )
 			return value ;
 		return defaultValue ;
@@ -25,8 +28,11 @@ public class RegistryHelper
 
 	public static void DeleteValue( string keyName , string name )
 	{
-		// If the key is missing, OpenSubKey returns null and the next line throws.
+		// A missing key holds no value to delete.
 		RegistryKey key = Registry.LocalMachine.OpenSubKey( keyName , true ) ;
+		if ( key == null )
+			return ;
 		key.DeleteValue( name , false ) ;
+		key.Close( ) ;
 	}
 }

@@ -14,6 +14,9 @@ public class SettingsStore : OptionStore
 
 	public override void SetValue( string key , string value )
 	{
+		// Load first, so that Save keeps the stored settings beside the new value
+		if ( values.Count == 0 )
+			Load( ) ;
 		base.SetValue( key , value ) ;
 		// Сохраняем изменения в файл
 		Save( ) ;

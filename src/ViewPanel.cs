@@ -82,7 +82,7 @@ public class ViewPanel : System.Windows.Forms.Panel
 				if ( Width < offset.X + control.Width )
 				{
 					// то в X возвращаемся в начало
-					offset.X = 0 ;
+					offset.X = DisplayRectangle.X ;
 					// если строка не пуста, то сдвигаем вдоль Y
 					offset.Y += control.Size.Height ;
 				}

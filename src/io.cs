@@ -232,7 +232,7 @@ public struct Base36Number
 	{
 		try
 		{
-			return (int)operand.number;
+			return checked((int)operand.number);
 		}
 		catch
 		{
@@ -243,7 +243,7 @@ public struct Base36Number
 	{
 		try
 		{
-			return (short)operand.number;
+			return checked((short)operand.number);
 		}
 		catch
 		{
@@ -290,6 +290,9 @@ public struct Base36Number
 		if (s.Length >= length)
 			return s;
 		string padding = new String('0', length - s.Length);
+		// The zeros go after the minus sign of a negative number.
+		if (this.number < 0)
+			return String.Format("-{0}{1}", padding, s.Substring(1));
 		return String.Format("{0}{1}", padding, s);
 	}
 }

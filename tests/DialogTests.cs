@@ -61,7 +61,8 @@ public class DialogTests
 	/// <summary>
 	/// Cancel stores nothing; OK stores the Run entry, start hidden and the password hash; OK with
 	/// the box cleared removes the Run entry and the password. The settings are set through the
-	/// dialog first, which reads them before it stores them, as the program does.
+	/// dialog first, which reads them before it stores them, as the program does. A store that sets
+	/// a value before it has read any keeps the stored ones.
 	/// </summary>
 	[Fact]
 	public void TimeConfigurationStoresOnOkOnly()
@@ -78,6 +79,8 @@ public class DialogTests
 		Configure(false, "", "okButton");
 		Assert.Null(RunEntry());
 		Assert.Equal("", AppSettings.UserPasswordHash);
+		new SettingsStore(Main.optionsFile).SetValue("topmost", bool.FalseString);
+		Assert.Equal(bool.FalseString, new SettingsStore(Main.optionsFile).GetValue("autorun", ""));
 	}
 
 	private static void Configure(bool on, string password, string button)

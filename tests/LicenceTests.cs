@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Clock;
@@ -24,6 +25,30 @@ public class LicenceTests
         Assert.Equal("00001-0001A-000ZZ-00010-2N9C", ProductKey.Parse(key.Serial).Serial);
         Assert.Throws<ArgumentException>(delegate { ProductKey.Parse("00001-0001A-000ZZ-2N9C"); });
         Assert.Throws<WrongNumberException>(delegate { ProductKey.Parse("00001-0001A-000#Z-00010-2N9C"); });
+        Assert.Throws<OverflowException>(delegate { return (int)new Base36Number("ZZZZZZZ"); });
+        Assert.Throws<OverflowException>(delegate { return (short)new Base36Number("ZZZZ"); });
+    }
+
+    /// <summary>
+    /// A running copy holds log.log open: a second start still goes on to look for that copy.
+    /// </summary>
+    [Fact]
+    public void StartWithTheLogHeldByARunningCopyStillLooksForIt()
+    {
+        StreamWriter held = new StreamWriter(Path.Combine(Application.StartupPath, "log.log"));
+        TextWriter console = Console.Out;
+        StringWriter output = new StringWriter();
+        Console.SetOut(output);
+        try
+        {
+            typeof(Launcher).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+        }
+        finally
+        {
+            Console.SetOut(console);
+            held.Close();
+        }
+        Assert.Contains("FindCopyApplication", output.ToString());
     }
 
     [Theory]

@@ -47,6 +47,8 @@ public class TimeZoneTests
         tabs.SelectedTab = TestState.Field<TabPage>(form, "editTab");
         TestState.Field<ComboBox>(form, "editTownCombo").SelectedItem = ClockApplication.Manager.GetTimeZoneCity("Paris");
         TestState.Field<ComboBox>(form, "editTimeZoneCombo").SelectedItem = TimeZones.GetTimeZone(110);
+        tabs.SelectedTab = TestState.Field<TabPage>(form, "addTab");
+        tabs.SelectedTab = TestState.Field<TabPage>(form, "editTab");
         TestState.Field<Button>(form, "editOkButton").PerformClick();
         Assert.Equal(110, ((CityTimeZone)SavedTowns()[1]).TimeZoneIndex);
 

@@ -11,9 +11,17 @@ namespace Clock
         {
             // The log file is overwritten on every start, and AutoFlush keeps it up to date if the
             // process ends abruptly.
-            StreamWriter textWriter = new StreamWriter(Application.StartupPath + Path.DirectorySeparatorChar + "log.log");
-            textWriter.AutoFlush = true;
-            Console.SetOut(textWriter);
+            try
+            {
+                StreamWriter textWriter = new StreamWriter(Application.StartupPath + Path.DirectorySeparatorChar + "log.log");
+                textWriter.AutoFlush = true;
+                Console.SetOut(textWriter);
+            }
+            catch (IOException)
+            {
+                // A running copy holds the log file open: this launch logs to the console and still
+                // looks for that copy.
+            }
             Console.Out.WriteLine("Start " + DateTime.Now);
             try
             {
