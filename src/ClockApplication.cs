@@ -59,7 +59,7 @@ public class ClockApplication : PersistentChangeList
 		// Стандартная обработка события
 		base.RaiseChanged( sender ) ;
 		// Сохраняем список
-		Hide( ) ;
+		Save( ) ;
 	}
 	
 	public override void Load( )
@@ -72,7 +72,7 @@ public class ClockApplication : PersistentChangeList
 			SetItems( clockList.TownTimeZones ) ;
 	}
 
-	public override void Hide( )
+	public override void Save( )
 	{
 		// Сохраняем список городов с часовыми поясами
 		TownTimeZoneList clockList = new TownTimeZoneList( ) ;

@@ -6,7 +6,7 @@ using Clock;
 public abstract class PersistentChangeList : ChangeList, ITimeDisplay
 {
 	public abstract void Load();
-	public abstract void Hide();
+	public abstract void Save();
 	protected PersistentChangeList()
 	{
 	}
@@ -51,7 +51,7 @@ public class ClockManager : PersistentChangeList
 			this.AddItems(document.ClockList);
 		}
 	}
-	public override void Hide()
+	public override void Save()
 	{ // save
 		ClockListDocument document = new ClockListDocument();
 		document.ClockList = items;
@@ -62,7 +62,7 @@ public class ClockManager : PersistentChangeList
 	protected override void RaiseChanged(object argument)
 	{
 		base.RaiseChanged(argument);
-		this.Hide();
+		this.Save();
 	}
 }
 /// <summary>

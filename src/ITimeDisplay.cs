@@ -1,9 +1,9 @@
 /// <summary>
-/// A view that can be loaded and hidden (saved).
+/// A list that can be loaded and saved.
 /// </summary>
 public interface ITimeDisplay
 {
     void Load();
 
-    void Hide();
+    void Save();
 }
