@@ -1418,7 +1418,7 @@ private System.ComponentModel.Container components = null;
 		clockSkinBackButton.Enabled = skinIndex>0;
 		clockSkinNextButton.Enabled = skinIndex<Resx.Count-1;
 
-		SkinManager.Manager.IsAvailableFor(clockSkinAnalogClock, skinIndex);
+		SkinManager.Manager.ApplySkin(clockSkinAnalogClock, skinIndex);
 	}
 
 	private void clockSkinHelpButton_Click(object sender, System.EventArgs e) {

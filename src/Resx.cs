@@ -33,15 +33,15 @@ public class Resx
 	/// Copies every entry of the chosen set onto the same-named AnalogClock property; a key with no
 	/// matching property throws, because GetProperty returns null.
 	/// </summary>
-	public static bool SaveResources( AnalogClock resObject , int res_index )
+	public static bool ApplyResources( AnalogClock clock , int index )
 	{
 		// Если запрошенный ресурс загружен в программу, то
-		if ( res_index < list.Count )
+		if ( index < list.Count )
 		{
 			// Получаем тип объекта
 			Type objectType = typeof ( AnalogClock ) ;
 			// Получаем ресурс с указанным номером из списка
-			ResourceSet resource = ( ResourceSet ) list[res_index] ;
+			ResourceSet resource = ( ResourceSet ) list[index] ;
 			// Получаем перечислитель записей в ресурсе
 			IDictionaryEnumerator enumerator = resource.GetEnumerator( ) ;
 			// Перебираем все записи в ресурсе
@@ -50,7 +50,7 @@ public class Resx
 				// Получаем свойство с именем равным текущему ключу записи ресурса
 				PropertyInfo property = objectType.GetProperty( enumerator.Key.ToString( ) ) ;
 				// Устанавливаем значение доступного свойства
-				property.SetValue( resObject , enumerator.Value , null ) ;
+				property.SetValue( clock , enumerator.Value , null ) ;
 			}
 			return true ;
 		}
@@ -64,10 +64,10 @@ public class Resx
 		// Запись ресурса
 		ResourceSet resourceSet = null ;
 		// Прочий необходимый буфер
-		String mainNameSpace = typeof ( Resx ).Name ;
+		String namePrefix = typeof ( Resx ).Name ;
 		ResourceManager resourceManager ;
 		// Перебираем имена всех ресурсов в исполняемой сборке
-		foreach ( String objExt in Assembly.GetExecutingAssembly( ).GetManifestResourceNames( ) )
+		foreach ( String resourceName in Assembly.GetExecutingAssembly( ).GetManifestResourceNames( ) )
 		{
 			// A resource that fails to load is logged and skipped, so list positions shift for
 			// every set after it.
@@ -76,11 +76,11 @@ public class Resx
 				// Чистим сылочку
 				resourceManager = null ;
 				// Если искомое имя ресурса соответствует условию
-				if ( objExt.StartsWith( mainNameSpace ) && objExt.EndsWith( ".resources" ) )
+				if ( resourceName.StartsWith( namePrefix ) && resourceName.EndsWith( ".resources" ) )
 				{
 					// Создаем новый менеджер ресурсов
 					resourceManager =
-						new ResourceManager( objExt.Replace( ".resources" , "" ) , 
+						new ResourceManager( resourceName.Replace( ".resources" , "" ) , 
 						Assembly.GetExecutingAssembly( )  ) ;
 					// Загружаем из него ресурсы
 					resourceSet =
@@ -92,9 +92,9 @@ public class Resx
 					list.Add( resourceSet ) ;
 				}
 			}
-			catch ( Exception ioException )
+			catch ( Exception exception )
 			{
-				Console.Out.WriteLine( ioException ) ;
+				Console.Out.WriteLine( exception ) ;
 			}
 		}
 	}

@@ -46,12 +46,12 @@ public class SkinManager : ChangeNotifier
 		}
 	}
 
-	public bool IsAvailableFor(AnalogClock clock, int skin)
+	public bool ApplySkin(AnalogClock clock, int skin)
 	{
-		return Resx.SaveResources(clock, skin);
+		return Resx.ApplyResources(clock, skin);
 	}
-	public bool IsAvailableFor(AnalogClock clock)
+	public bool ApplySkin(AnalogClock clock)
 	{
-		return Resx.SaveResources(clock, CurrentSkin);
+		return Resx.ApplyResources(clock, CurrentSkin);
 	}
 }

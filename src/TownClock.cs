@@ -232,7 +232,7 @@ public class TownClock : System.Windows.Forms.UserControl
 		if ( item != null )
 		{
 			// Устанавливаем указанную схему для часов
-			SkinManager.Manager.IsAvailableFor ( townAnalogClock , item.Skin ) ;
+			SkinManager.Manager.ApplySkin ( townAnalogClock , item.Skin ) ;
 			// Обработка выделения текущего индекса в выпадающем списке
 			UpdateTownSelection( ) ;
 		}

@@ -41,7 +41,7 @@ public class AnalogClockTests
     private static Color FaceOf(int skin)
     {
         AnalogClock clock = new AnalogClock();
-        Resx.SaveResources(clock, skin);
+        Resx.ApplyResources(clock, skin);
         return clock.FaceColorHigh;
     }
 
