@@ -683,39 +683,39 @@ public class MainForm : BaseForm
 		// Folgendes neu aktualisieren.
 		Translate_Sub();
 		// Dieses Fenster.
-		FormHelper.SetControls(this, this.clockMenu, "clockMenu");
+		FormHelper.SetMenuItemResource(this, this.clockMenu, "clockMenu");
 		// Each menu is looked up under its own resource key. The language menu uses the key
 		// "optionsLanguagesMenu", matching InitializeComponent.
-		FormHelper.SetControls(this, this.clockAddMenu, "clockAddMenu");
-		FormHelper.SetControls(this, this.clockDeleteMenu, "clockDeleteMenu");
-		FormHelper.SetControls(this, this.clockExitMenu, "clockExitMenu");
-		FormHelper.SetControls(this, this.managerMenu, "managerMenu");
-		FormHelper.SetControls(this, this.toolMenu, "toolMenu");
-		FormHelper.SetControls(this, this.toolOpacityMenu, "toolOpacityMenu");
-		FormHelper.SetControls(this, this.toolTransparentMenu, "toolTransparentMenu");
-		FormHelper.SetControls(this, this.toolTrayModeMenu, "toolTrayModeMenu");
-		FormHelper.SetControls(this, this.optionsMenu, "optionsMenu");
-		FormHelper.SetControls(this, this.optionsSettingsMenu, "optionsSettingsMenu");
-		FormHelper.SetControls(this, this.languagesMenu, "optionsLanguagesMenu");
-		FormHelper.SetControls(this, this.languagesEnglishMenu, "languagesEnglishMenu");
-		FormHelper.SetControls(this, this.languagesGermanMenu, "languagesGermanMenu");
-		FormHelper.SetControls(this, this.languagesFrenchMenu, "languagesFrenchMenu");
-		FormHelper.SetControls(this, this.languagesSpanishMenu, "languagesSpanishMenu");
-		FormHelper.SetControls(this, this.languagesRussianMenu, "languagesRussianMenu");
-		FormHelper.SetControls(this, this.helpMenu, "helpMenu");
-		FormHelper.SetControls(this, this.helpHelpMenu, "helpHelpMenu");
-		FormHelper.SetControls(this, this.helpIdeasMenu, "helpIdeasMenu");
-		FormHelper.SetControls(this, this.helpBugMenu, "helpBugMenu");
-		FormHelper.SetControls(this, this.helpSyravioHomePageMenu, "helpSyravioHomePageMenu");
-		FormHelper.SetControls(this, this.helpRegistrationMenu, "helpRegistrationMenu");
-		FormHelper.SetControls(this, this.helpAboutMenu, "helpAboutMenu");
-		FormHelper.SetControls(this, this.helpHomePageMenu, "helpHomePageMenu");
-		FormHelper.SetControls(this, this.trayTopMostMenu, "trayTopMostMenu");
-		FormHelper.SetControls(this, this.trayRunMenu, "trayRunMenu");
-		FormHelper.SetControls(this, this.traySettingMenu, "traySettingMenu");
-		FormHelper.SetControls(this, this.trayManegerMenu, "trayManegerMenu");
-		FormHelper.SetControls(this, this.trayHelpMenu, "trayHelpMenu");
-		FormHelper.SetControls(this, this.trayExitMenu, "trayExitMenu");
+		FormHelper.SetMenuItemResource(this, this.clockAddMenu, "clockAddMenu");
+		FormHelper.SetMenuItemResource(this, this.clockDeleteMenu, "clockDeleteMenu");
+		FormHelper.SetMenuItemResource(this, this.clockExitMenu, "clockExitMenu");
+		FormHelper.SetMenuItemResource(this, this.managerMenu, "managerMenu");
+		FormHelper.SetMenuItemResource(this, this.toolMenu, "toolMenu");
+		FormHelper.SetMenuItemResource(this, this.toolOpacityMenu, "toolOpacityMenu");
+		FormHelper.SetMenuItemResource(this, this.toolTransparentMenu, "toolTransparentMenu");
+		FormHelper.SetMenuItemResource(this, this.toolTrayModeMenu, "toolTrayModeMenu");
+		FormHelper.SetMenuItemResource(this, this.optionsMenu, "optionsMenu");
+		FormHelper.SetMenuItemResource(this, this.optionsSettingsMenu, "optionsSettingsMenu");
+		FormHelper.SetMenuItemResource(this, this.languagesMenu, "optionsLanguagesMenu");
+		FormHelper.SetMenuItemResource(this, this.languagesEnglishMenu, "languagesEnglishMenu");
+		FormHelper.SetMenuItemResource(this, this.languagesGermanMenu, "languagesGermanMenu");
+		FormHelper.SetMenuItemResource(this, this.languagesFrenchMenu, "languagesFrenchMenu");
+		FormHelper.SetMenuItemResource(this, this.languagesSpanishMenu, "languagesSpanishMenu");
+		FormHelper.SetMenuItemResource(this, this.languagesRussianMenu, "languagesRussianMenu");
+		FormHelper.SetMenuItemResource(this, this.helpMenu, "helpMenu");
+		FormHelper.SetMenuItemResource(this, this.helpHelpMenu, "helpHelpMenu");
+		FormHelper.SetMenuItemResource(this, this.helpIdeasMenu, "helpIdeasMenu");
+		FormHelper.SetMenuItemResource(this, this.helpBugMenu, "helpBugMenu");
+		FormHelper.SetMenuItemResource(this, this.helpSyravioHomePageMenu, "helpSyravioHomePageMenu");
+		FormHelper.SetMenuItemResource(this, this.helpRegistrationMenu, "helpRegistrationMenu");
+		FormHelper.SetMenuItemResource(this, this.helpAboutMenu, "helpAboutMenu");
+		FormHelper.SetMenuItemResource(this, this.helpHomePageMenu, "helpHomePageMenu");
+		FormHelper.SetMenuItemResource(this, this.trayTopMostMenu, "trayTopMostMenu");
+		FormHelper.SetMenuItemResource(this, this.trayRunMenu, "trayRunMenu");
+		FormHelper.SetMenuItemResource(this, this.traySettingMenu, "traySettingMenu");
+		FormHelper.SetMenuItemResource(this, this.trayManegerMenu, "trayManegerMenu");
+		FormHelper.SetMenuItemResource(this, this.trayHelpMenu, "trayHelpMenu");
+		FormHelper.SetMenuItemResource(this, this.trayExitMenu, "trayExitMenu");
 	}
 
 	/// <summary>
