@@ -228,7 +228,7 @@ public class MainForm : BaseForm
 		this.clockExitMenu.ShowShortcut = ((bool)(resources.GetObject("clockExitMenu.ShowShortcut")));
 		this.clockExitMenu.Text = resources.GetString("clockExitMenu.Text");
 		this.clockExitMenu.Visible = ((bool)(resources.GetObject("clockExitMenu.Visible")));
-		this.clockExitMenu.Click += new System.EventHandler(this.return_exit);
+		this.clockExitMenu.Click += new System.EventHandler(this.ExitProgram);
 		// 
 		// managerMenu
 		// 
@@ -238,7 +238,7 @@ public class MainForm : BaseForm
 		this.managerMenu.ShowShortcut = ((bool)(resources.GetObject("managerMenu.ShowShortcut")));
 		this.managerMenu.Text = resources.GetString("managerMenu.Text");
 		this.managerMenu.Visible = ((bool)(resources.GetObject("managerMenu.Visible")));
-		this.managerMenu.Click += new System.EventHandler(this.return_ClockManager);
+		this.managerMenu.Click += new System.EventHandler(this.ShowManager);
 		// 
 		// toolMenu
 		// 
@@ -262,7 +262,7 @@ public class MainForm : BaseForm
 		this.toolTransparentMenu.ShowShortcut = ((bool)(resources.GetObject("toolTransparentMenu.ShowShortcut")));
 		this.toolTransparentMenu.Text = resources.GetString("toolTransparentMenu.Text");
 		this.toolTransparentMenu.Visible = ((bool)(resources.GetObject("toolTransparentMenu.Visible")));
-		this.toolTransparentMenu.Click += new System.EventHandler(this.return_Transparent);
+		this.toolTransparentMenu.Click += new System.EventHandler(this.ToggleTransparent);
 		// 
 		// toolOpacityMenu
 		// 
@@ -272,7 +272,7 @@ public class MainForm : BaseForm
 		this.toolOpacityMenu.ShowShortcut = ((bool)(resources.GetObject("toolOpacityMenu.ShowShortcut")));
 		this.toolOpacityMenu.Text = resources.GetString("toolOpacityMenu.Text");
 		this.toolOpacityMenu.Visible = ((bool)(resources.GetObject("toolOpacityMenu.Visible")));
-		this.toolOpacityMenu.Click += new System.EventHandler(this.return_Opacity);
+		this.toolOpacityMenu.Click += new System.EventHandler(this.ToggleOpacity);
 		// 
 		// menuItem3
 		// 
@@ -291,7 +291,7 @@ public class MainForm : BaseForm
 		this.toolTrayModeMenu.ShowShortcut = ((bool)(resources.GetObject("toolTrayModeMenu.ShowShortcut")));
 		this.toolTrayModeMenu.Text = resources.GetString("toolTrayModeMenu.Text");
 		this.toolTrayModeMenu.Visible = ((bool)(resources.GetObject("toolTrayModeMenu.Visible")));
-		this.toolTrayModeMenu.Click += new System.EventHandler(this.return_TrayMode);
+		this.toolTrayModeMenu.Click += new System.EventHandler(this.ToggleTrayMode);
 		// 
 		// optionsMenu
 		// 
@@ -313,7 +313,7 @@ public class MainForm : BaseForm
 		this.optionsSettingsMenu.ShowShortcut = ((bool)(resources.GetObject("optionsSettingsMenu.ShowShortcut")));
 		this.optionsSettingsMenu.Text = resources.GetString("optionsSettingsMenu.Text");
 		this.optionsSettingsMenu.Visible = ((bool)(resources.GetObject("optionsSettingsMenu.Visible")));
-		this.optionsSettingsMenu.Click += new System.EventHandler(this.ClockSetShow);
+		this.optionsSettingsMenu.Click += new System.EventHandler(this.ShowSettings);
 		// 
 		// languagesMenu
 		// 
@@ -338,7 +338,7 @@ public class MainForm : BaseForm
 		this.languagesEnglishMenu.ShowShortcut = ((bool)(resources.GetObject("languagesEnglishMenu.ShowShortcut")));
 		this.languagesEnglishMenu.Text = resources.GetString("languagesEnglishMenu.Text");
 		this.languagesEnglishMenu.Visible = ((bool)(resources.GetObject("languagesEnglishMenu.Visible")));
-		this.languagesEnglishMenu.Click += new System.EventHandler(this.return_LanguageEnglish);
+		this.languagesEnglishMenu.Click += new System.EventHandler(this.SetLanguageEnglish);
 		// 
 		// languagesGermanMenu
 		// 
@@ -348,7 +348,7 @@ public class MainForm : BaseForm
 		this.languagesGermanMenu.ShowShortcut = ((bool)(resources.GetObject("languagesGermanMenu.ShowShortcut")));
 		this.languagesGermanMenu.Text = resources.GetString("languagesGermanMenu.Text");
 		this.languagesGermanMenu.Visible = ((bool)(resources.GetObject("languagesGermanMenu.Visible")));
-		this.languagesGermanMenu.Click += new System.EventHandler(this.return_LanguageGerman);
+		this.languagesGermanMenu.Click += new System.EventHandler(this.SetLanguageGerman);
 		// 
 		// languagesFrenchMenu
 		// 
@@ -358,7 +358,7 @@ public class MainForm : BaseForm
 		this.languagesFrenchMenu.ShowShortcut = ((bool)(resources.GetObject("languagesFrenchMenu.ShowShortcut")));
 		this.languagesFrenchMenu.Text = resources.GetString("languagesFrenchMenu.Text");
 		this.languagesFrenchMenu.Visible = ((bool)(resources.GetObject("languagesFrenchMenu.Visible")));
-		this.languagesFrenchMenu.Click += new System.EventHandler(this.return_LanguageFrench);
+		this.languagesFrenchMenu.Click += new System.EventHandler(this.SetLanguageFrench);
 		// 
 		// languagesRussianMenu
 		// 
@@ -368,7 +368,7 @@ public class MainForm : BaseForm
 		this.languagesRussianMenu.ShowShortcut = ((bool)(resources.GetObject("languagesRussianMenu.ShowShortcut")));
 		this.languagesRussianMenu.Text = resources.GetString("languagesRussianMenu.Text");
 		this.languagesRussianMenu.Visible = ((bool)(resources.GetObject("languagesRussianMenu.Visible")));
-		this.languagesRussianMenu.Click += new System.EventHandler(this.return_LanguageRussian);
+		this.languagesRussianMenu.Click += new System.EventHandler(this.SetLanguageRussian);
 		// 
 		// languagesSpanishMenu
 		// 
@@ -378,7 +378,7 @@ public class MainForm : BaseForm
 		this.languagesSpanishMenu.ShowShortcut = ((bool)(resources.GetObject("languagesSpanishMenu.ShowShortcut")));
 		this.languagesSpanishMenu.Text = resources.GetString("languagesSpanishMenu.Text");
 		this.languagesSpanishMenu.Visible = ((bool)(resources.GetObject("languagesSpanishMenu.Visible")));
-		this.languagesSpanishMenu.Click += new System.EventHandler(this.return_LanguageSpanish);
+		this.languagesSpanishMenu.Click += new System.EventHandler(this.SetLanguageSpanish);
 		// 
 		// helpMenu
 		// 
@@ -524,7 +524,7 @@ public class MainForm : BaseForm
 		this.trayTopMostMenu.ShowShortcut = ((bool)(resources.GetObject("trayTopMostMenu.ShowShortcut")));
 		this.trayTopMostMenu.Text = resources.GetString("trayTopMostMenu.Text");
 		this.trayTopMostMenu.Visible = ((bool)(resources.GetObject("trayTopMostMenu.Visible")));
-		this.trayTopMostMenu.Click += new System.EventHandler(this.return_TopMost);
+		this.trayTopMostMenu.Click += new System.EventHandler(this.ToggleTopMost);
 		// 
 		// menuItem4
 		// 
@@ -567,7 +567,7 @@ public class MainForm : BaseForm
 		this.traySettingMenu.ShowShortcut = ((bool)(resources.GetObject("traySettingMenu.ShowShortcut")));
 		this.traySettingMenu.Text = resources.GetString("traySettingMenu.Text");
 		this.traySettingMenu.Visible = ((bool)(resources.GetObject("traySettingMenu.Visible")));
-		this.traySettingMenu.Click += new System.EventHandler(this.ClockSetShow);
+		this.traySettingMenu.Click += new System.EventHandler(this.ShowSettings);
 		// 
 		// trayManegerMenu
 		// 
@@ -580,7 +580,7 @@ public class MainForm : BaseForm
 		this.trayManegerMenu.ShowShortcut = ((bool)(resources.GetObject("trayManegerMenu.ShowShortcut")));
 		this.trayManegerMenu.Text = resources.GetString("trayManegerMenu.Text");
 		this.trayManegerMenu.Visible = ((bool)(resources.GetObject("trayManegerMenu.Visible")));
-		this.trayManegerMenu.Click += new System.EventHandler(this.return_ClockManager);
+		this.trayManegerMenu.Click += new System.EventHandler(this.ShowManager);
 		// 
 		// trayHelpMenu
 		// 
@@ -615,7 +615,7 @@ public class MainForm : BaseForm
 		this.trayExitMenu.ShowShortcut = ((bool)(resources.GetObject("trayExitMenu.ShowShortcut")));
 		this.trayExitMenu.Text = resources.GetString("trayExitMenu.Text");
 		this.trayExitMenu.Visible = ((bool)(resources.GetObject("trayExitMenu.Visible")));
-		this.trayExitMenu.Click += new System.EventHandler(this.return_exit);
+		this.trayExitMenu.Click += new System.EventHandler(this.ExitProgram);
 		// 
 		// viewPanel
 		// 
@@ -681,7 +681,7 @@ public class MainForm : BaseForm
 		// Text überschreiben.
 		this.Text = "GarteVik";
 		// Folgendes neu aktualisieren.
-		Translate_Sub();
+		CheckLanguageMenus();
 		// Dieses Fenster.
 		FormHelper.SetMenuItemResource(this, this.clockMenu, "clockMenu");
 		// Each menu is looked up under its own resource key. The language menu uses the key
@@ -721,9 +721,9 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Menüs der Sprachen neufärben.
 	/// </summary>
-	private void Translate_Sub()
+	private void CheckLanguageMenus()
 	{
-		this.languagesEnglishMenu.Checked = (Languages.Manager.CurrentLanguage == "" || Languages.Manager.CurrentLanguage == "");
+		this.languagesEnglishMenu.Checked = (Languages.Manager.CurrentLanguage == "");
 		this.languagesSpanishMenu.Checked = (Languages.Manager.CurrentLanguage == "es");
 		this.languagesRussianMenu.Checked = (Languages.Manager.CurrentLanguage == "ru");
 		this.languagesGermanMenu.Checked = (Languages.Manager.CurrentLanguage == "de");
@@ -940,7 +940,7 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Sprache auf Englisch.
 	/// </summary>
-	private void return_LanguageEnglish(object sender, System.EventArgs e)
+	private void SetLanguageEnglish(object sender, System.EventArgs e)
 	{
 		// Setting CurrentLanguage triggers Apply, which stores the choice and
 		// re-translates the menus.
@@ -950,7 +950,7 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Sprache auf Deutsch.
 	/// </summary>
-	private void return_LanguageGerman(object sender, System.EventArgs e)
+	private void SetLanguageGerman(object sender, System.EventArgs e)
 	{
 		Languages.Manager.CurrentLanguage = "de";
 	}
@@ -958,7 +958,7 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Sprache auf Französisch.
 	/// </summary>
-	private void return_LanguageFrench(object sender, System.EventArgs e)
+	private void SetLanguageFrench(object sender, System.EventArgs e)
 	{
 		Languages.Manager.CurrentLanguage = "fr";
 	}
@@ -966,7 +966,7 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Sprache auf Spanisch.
 	/// </summary>
-	private void return_LanguageSpanish(object sender, System.EventArgs e)
+	private void SetLanguageSpanish(object sender, System.EventArgs e)
 	{
 		Languages.Manager.CurrentLanguage = "es";
 	}
@@ -974,15 +974,15 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Sprache auf Russisch.
 	/// </summary>
-	private void return_LanguageRussian(object sender, System.EventArgs e)
+	private void SetLanguageRussian(object sender, System.EventArgs e)
 	{
 		Languages.Manager.CurrentLanguage = "ru";
 	}
 
 	/// <summary>
-	/// Uhr anzeigen.
+	/// Einstellungen bearbeiten.
 	/// </summary>
-	private void ClockSetShow(object sender, System.EventArgs e)
+	private void ShowSettings(object sender, System.EventArgs e)
 	{
 		// The dialog is modal, so the settings are read back only after it closes.
 		new TimeConfiguration().ShowDialog(this);
@@ -1083,7 +1083,7 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Ende des Programms.
 	/// </summary>
-	private void return_exit(object sender, System.EventArgs e)
+	private void ExitProgram(object sender, System.EventArgs e)
 	{
 		this.Close();
 	}
@@ -1091,7 +1091,7 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Manager anzeigen.
 	/// </summary>
-	private void return_ClockManager(object sender, System.EventArgs e)
+	private void ShowManager(object sender, System.EventArgs e)
 	{
 		new ManagerForm().ShowDialog(this);
 	}
@@ -1117,7 +1117,7 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Transparentmdus.
 	/// </summary>
-	private void return_Transparent(object sender, System.EventArgs e)
+	private void ToggleTransparent(object sender, System.EventArgs e)
 	{
 		// Transparent and opacity modes exclude each other. Turning one on clears the other.
 		AppSettings.TransparentMode = !AppSettings.TransparentMode;
@@ -1128,7 +1128,7 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Opacitymdus.
 	/// </summary>
-	private void return_Opacity(object sender, System.EventArgs e)
+	private void ToggleOpacity(object sender, System.EventArgs e)
 	{
 		AppSettings.OpacityMode = !AppSettings.OpacityMode;
 		AppSettings.TransparentMode = false;
@@ -1138,7 +1138,7 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Trayicon-Modus ändern.
 	/// </summary>
-	private void return_TrayMode(object sender, System.EventArgs e)
+	private void ToggleTrayMode(object sender, System.EventArgs e)
 	{
 		AppSettings.TrayMode = !AppSettings.TrayMode;
 		this.OnSettingTrayMode();
@@ -1147,7 +1147,7 @@ public class MainForm : BaseForm
 	/// <summary>
 	/// Fenster im Vordergrund anzeigen.
 	/// </summary>
-	private void return_TopMost(object sender, System.EventArgs e)
+	private void ToggleTopMost(object sender, System.EventArgs e)
 	{
 		AppSettings.TopMostShow = !AppSettings.TopMostShow;
 		this.OnSettingChanged();
