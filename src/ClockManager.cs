@@ -37,7 +37,7 @@ public class ClockManager : PersistentChangeList
 		// Replaces the shared instance. A null value makes the next read build and load a new one.
 		set
 		{
-			instance = (ClockManager)value;
+			instance = value;
 		}
 	}
 	#endregion

@@ -89,7 +89,7 @@ public class MainForm : BaseForm
 	public override void Refresh()
 	{
 		// Anzahl von Kontrollelemente vergleichen.
-		ClockCountChanged(ClockManager.Manager, ((ChangeList)ClockManager.Manager).List);
+		ClockCountChanged(ClockManager.Manager, ClockManager.Manager.List);
 		// Base aufrufen.
 		base.Refresh();
 		// Einstellungen anzeigen.
@@ -924,7 +924,7 @@ public class MainForm : BaseForm
 		{
 			this.viewPanel.Controls.Add(new TownClock());
 		}
-		ArrayList clocks = new ArrayList(((ChangeList)ClockManager.Manager).List);
+		ArrayList clocks = new ArrayList(ClockManager.Manager.List);
 		for (int i = 0; i < clocks.Count; i ++)
 		{
 			((TownClock)(this.viewPanel.Controls[i])).ClockItem = (ClockItem)clocks[i];
@@ -1068,11 +1068,11 @@ public class MainForm : BaseForm
 		// Only the last four entries are kept in this copy, and those four are the ones removed.
 		// For example, with 12 clocks, items 8 to 11 are removed and 8 remain. Callers rely on the
 		// Delete menu being disabled at four clocks.
-		ArrayList lsOld = new ArrayList(((ChangeList)ClockManager.Manager).List);
-		if (lsOld.Count > 4)
-			lsOld.RemoveRange(0, lsOld.Count - 4);
-		ClockManager.Manager.RemoveItems(lsOld);
-		foreach (ClockItem ci in lsOld)
+		ArrayList removed = new ArrayList(ClockManager.Manager.List);
+		if (removed.Count > 4)
+			removed.RemoveRange(0, removed.Count - 4);
+		ClockManager.Manager.RemoveItems(removed);
+		foreach (ClockItem ci in removed)
 		{
 			// The items are disposed only after the manager has dropped them, so no view is left
 			// holding a disposed clock.

@@ -1247,7 +1247,7 @@ private System.ComponentModel.Container components = null;
 
 		//--- Copy the contents of the list in this object
 
-		editTownCombo.DataSource = ((ChangeList) ClockApplication.Manager).List;
+		editTownCombo.DataSource = ClockApplication.Manager.List;
 
 		//--- Restore the selected item, if possible
 
@@ -1261,7 +1261,7 @@ private System.ComponentModel.Container components = null;
 
 		//--- Copy the contents of the list in this object
 
-		deleteTownCombo.DataSource = ((ChangeList) ClockApplication.Manager).List;
+		deleteTownCombo.DataSource = ClockApplication.Manager.List;
 
 		// The delete combo always starts with no town chosen after a rebind, so OK does nothing
 		// until the user picks one.

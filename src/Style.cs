@@ -52,8 +52,6 @@ public class Style
 		Type type = typeof ( Application ) ;
 		FieldInfo info = type.GetField ( "useVisualStyles" , 
 			BindingFlags.NonPublic | BindingFlags.Static ) ;
-		System.Boolean flag = ( System.Boolean ) info.GetValue ( null ) ;
-		
-		return flag ;
+		return ( bool ) info.GetValue ( null ) ;
 	}
 }

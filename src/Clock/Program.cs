@@ -51,10 +51,9 @@ namespace Clock
         /// </summary>
         public static bool HasAutoArgument()
         {
-            string[] commandLineArgs = Environment.GetCommandLineArgs();
-            foreach (string str in commandLineArgs)
+            foreach (string argument in Environment.GetCommandLineArgs())
             {
-                if ("-auto".Equals(str.ToLower()))
+                if ("-auto".Equals(argument.ToLower()))
                 {
                     return true;
                 }
