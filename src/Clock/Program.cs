@@ -66,11 +66,11 @@ namespace Clock
             Console.Out.WriteLine("FindCopyApplication");
             // A window title must exactly match this string to count as an existing copy. Renaming
             // the main form's caption breaks the single-instance check.
-            int num = Win32.FindWindow(null, "GarteVik");
-            if (num > 0)
+            int window = Win32.FindWindow(null, "GarteVik");
+            if (window > 0)
             {
                 // The existing copy is messaged before this one exits.
-                Win32.SendMessage((uint)num, 274u, 0xf120, 0);
+                Win32.SendMessage((uint)window, Win32.WM_SYSCOMMAND, Win32.SC_RESTORE, 0);
                 Console.Out.WriteLine("Copy application find");
                 return true;
             }
