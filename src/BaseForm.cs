@@ -29,7 +29,7 @@ public class BaseForm : Form
             Owner.RemoveOwnedForm(this);
     }
 
-    public virtual void Apply(object sender, object _Args)
+    public virtual void Apply(object sender, object e)
     {
         FormHelper.SetFormResources(this);
     }

@@ -24,7 +24,7 @@ public abstract class ChangeNotifier
 		}
 	}
 	[XmlIgnore]
-	public bool IsEdit { get { return suspended; } }
+	public bool IsSuspended { get { return suspended; } }
 	/// <summary>
 	/// Earlier copies of the handler are removed first, so it is never registered twice. Handlers
 	/// that are not ChangedHandler are dropped.

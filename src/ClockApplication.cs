@@ -52,12 +52,12 @@ public class ClockApplication : PersistentChangeList
 	/// Every change re-sorts by city name, notifies subscribers and rewrites the town file, so each
 	/// edit costs a full save.
 	/// </summary>
-	protected override void RaiseChanged( object sender )
+	protected override void RaiseChanged( object argument )
 	{
 		// Сортируем список
 		items.Sort( new TownTimeZoneComparator( ) ) ;
 		// Стандартная обработка события
-		base.RaiseChanged( sender ) ;
+		base.RaiseChanged( argument ) ;
 		// Сохраняем список
 		Save( ) ;
 	}
@@ -65,19 +65,19 @@ public class ClockApplication : PersistentChangeList
 	public override void Load( )
 	{
 		// Считываем список городов с часовыми поясами
-		TownTimeZoneList clockList = ( TownTimeZoneList ) DataBank.Load( Main.TOWN_LIST , typeof ( TownTimeZoneList ) ) ;
+		TownTimeZoneList townList = ( TownTimeZoneList ) DataBank.Load( Main.TOWN_LIST , typeof ( TownTimeZoneList ) ) ;
 		// A missing or unreadable file makes Load return null, and the current list is then kept
 		// unchanged.
-		if ( clockList != null )
-			SetItems( clockList.TownTimeZones ) ;
+		if ( townList != null )
+			SetItems( townList.TownTimeZones ) ;
 	}
 
 	public override void Save( )
 	{
 		// Сохраняем список городов с часовыми поясами
-		TownTimeZoneList clockList = new TownTimeZoneList( ) ;
-		clockList.TownTimeZones = items ;
-		DataBank.Save( Main.TOWN_LIST , typeof ( TownTimeZoneList ) , clockList ) ;
+		TownTimeZoneList townList = new TownTimeZoneList( ) ;
+		townList.TownTimeZones = items ;
+		DataBank.Save( Main.TOWN_LIST , typeof ( TownTimeZoneList ) , townList ) ;
 	}
 	
 	private class TownTimeZoneComparator : IComparer

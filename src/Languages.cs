@@ -196,7 +196,7 @@ public class Languages : ChangeNotifier
 			{
 				// The resource base name is built as the entry namespace, then ".Resources.", then
 				// the language code.
-				string projectName =
+				string baseName =
 					// Получение пространства имен для точки входа в программу, например, GarteVik
 						Assembly.GetExecutingAssembly ( ).EntryPoint.DeclaringType.Namespace +
 						// Добавление ресурсов, например, GarteVik.Resources
@@ -208,7 +208,7 @@ public class Languages : ChangeNotifier
 				// sends control to the catch.
 				System.Reflection.Assembly assembly = Assembly.GetExecutingAssembly( ) ;
 				// Создание менеджера ресурсов
-				manager = new System.Resources.ResourceManager ( projectName , assembly ) ;
+				manager = new System.Resources.ResourceManager ( baseName , assembly ) ;
 				// Получение значения ресурса с идентификатором, определенным по умолчанию
 				manager.GetString ( "" ) ;
 			}
