@@ -52,6 +52,6 @@ public class Style
 		Type type = typeof ( Application ) ;
 		FieldInfo info = type.GetField ( "useVisualStyles" , 
 			BindingFlags.NonPublic | BindingFlags.Static ) ;
-		return ( bool ) info.GetValue ( null ) ;
+		return ( System.Boolean ) info.GetValue ( null ) ;
 	}
 }
